@@ -1,0 +1,838 @@
+using System;
+using System.ComponentModel;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace WelnoTix
+{
+	public partial class Form1 : Form
+	{
+		/// <summary>
+		/// Assembles four bytes little-endian, with freq[0] lowest, and divides by 1,000,000. For
+		/// example, 0x004C4B40 is 5,000,000 and gives 5. The array needs at least four elements.
+		/// </summary>
+		private decimal ByteToFreq(byte[] freq)
+		{
+			int num = 0;
+			num = (int)freq[3] << 24 | (int)freq[2] << 16 | (int)freq[1] << 8 | (int)freq[0];
+			decimal num2 = new decimal(num);
+			return num2 / 1000000m;
+		}
+
+		/// <summary>
+		/// Clears scan-list channel references that point past the end of ChList or at a channel of
+		/// the wrong type, and resets each one to 0. A stored value n above 2 refers to ChList[n -
+		/// 2]; for example, 5 checks ChList[3]. Values 0 to 2 are not checked here.
+		/// </summary>
+		private void DataParamsRangProcess(DataApplicationInfo data)
+		{
+			for (int i = 0; i < data.ScanList.Count; i++)
+			{
+				int priorityCh = data.ScanList[i].PriorityCh1;
+				int num = priorityCh;
+				if (num > 2)
+				{
+					priorityCh = data.ScanList[i].PriorityCh1 - 2;
+					if (priorityCh < data.ChList.Length)
+					{
+						// Priority channels are kept only when the target ChType is 1 or 2, while
+						// the designated TX channel at 69 accepts any ChType below 3.
+						if (data.ChList[priorityCh].ChType != 1 && data.ChList[priorityCh].ChType != 2)
+						{
+							data.ScanList[i].PriorityCh1 = 0;
+						}
+					}
+					else
+					{
+						data.ScanList[i].PriorityCh1 = 0;
+					}
+				}
+				priorityCh = data.ScanList[i].PriorityCh2;
+				num = priorityCh;
+				if (num > 2)
+				{
+					priorityCh = data.ScanList[i].PriorityCh2 - 2;
+					if (priorityCh < data.ChList.Length)
+					{
+						if (data.ChList[priorityCh].ChType != 1 && data.ChList[priorityCh].ChType != 2)
+						{
+							data.ScanList[i].PriorityCh2 = 0;
+						}
+					}
+					else
+					{
+						data.ScanList[i].PriorityCh2 = 0;
+					}
+				}
+				int txDesignatedChannel = data.ScanList[i].TxDesignatedChannel;
+				num = txDesignatedChannel;
+				if (num > 2)
+				{
+					txDesignatedChannel = data.ScanList[i].TxDesignatedChannel - 2;
+					if (txDesignatedChannel < data.ChList.Length)
+					{
+						if (data.ChList[txDesignatedChannel].ChType >= 3)
+						{
+							data.ScanList[i].TxDesignatedChannel = 0;
+						}
+					}
+					else
+					{
+						data.ScanList[i].TxDesignatedChannel = 0;
+					}
+				}
+			}
+		}
+
+		private void tsBtn_Write_Click(object sender, EventArgs e)
+		{
+			bool flag = GeneralFunction.SearchPort();
+			if (flag)
+			{
+				Protocol.SpecialWRFlg = 0;
+				Protocol.WreadOrReadFlg = 0;
+				// This runs before WriteDataProcess, so the data handed to the write already has
+				// invalid scan-list references reset to 0.
+				this.DataParamsRangProcess(this.dataApp);
+				this.WriteDataProcess();
+				FormProgressBar formProgressBar = new FormProgressBar(this.dataApp);
+				formProgressBar.ShowDialog();
+			}
+			else
+			{
+				MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[10]);
+			}
+		}
+
+		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			// Settings must be saved before the exit calls, because Environment.Exit ends the
+			// process and nothing after it runs.
+			this.WriteSettingFileData();
+			Application.Exit();
+			Environment.Exit(0);
+			base.Dispose();
+		}
+
+		private void 总体设置ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			FormGeneralSet formGeneralSet = new FormGeneralSet(this.dataApp);
+			formGeneralSet.ShowDialog();
+		}
+
+		private void 菜单选项ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			FormMenuItem formMenuItem = new FormMenuItem(this.dataApp.GeneralSetInfo);
+			formMenuItem.ShowDialog();
+		}
+
+		private void 短信设定ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			FormMessageInfo formMessageInfo = new FormMessageInfo(this.dataApp);
+			formMessageInfo.ShowDialog();
+		}
+
+		private void 可编程按键ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			FormButtonDefine formButtonDefine = new FormButtonDefine(this.dataApp);
+			formButtonDefine.ShowDialog();
+		}
+
+		private void 数字紧急报警系统ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			FormDigitalEmergencySys formDigitalEmergencySys = new FormDigitalEmergencySys(this.dataApp);
+			formDigitalEmergencySys.ShowDialog();
+		}
+
+		private void 数字联系人ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			FormDigitalContact formDigitalContact = new FormDigitalContact(this.dataApp);
+			formDigitalContact.ShowDialog();
+		}
+
+		private void 数字接收组列表ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			FormDigitalRxGrpCall formDigitalRxGrpCall = new FormDigitalRxGrpCall(this.dataApp);
+			formDigitalRxGrpCall.ShowDialog();
+		}
+
+		private void 扫描列表ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			FormScanList formScanList = new FormScanList(this.dataApp);
+			formScanList.ShowDialog();
+			this.RefreshColScanListItem();
+			this.dataGridView_CHDataRefresh();
+		}
+
+		private void dTMF信令ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			FormDTMFSignal formDTMFSignal = new FormDTMFSignal(this.dataApp);
+			formDTMFSignal.ShowDialog();
+		}
+
+		private void dataGridView_CH_CellClick(object sender, DataGridViewCellEventArgs e)
+		{
+			// Only clicks in column 10 of data rows open the channel dialog; the header row has
+			// index -1.
+			bool flag = e.ColumnIndex == 10 && e.RowIndex >= 0;
+			if (flag)
+			{
+				CHOptionInfoData.CurrentIdx = e.RowIndex;
+				this.current_dgvCh_Row = e.RowIndex;
+				this.current_dgvCh_col = e.ColumnIndex;
+				FormChInfo formChInfo = new FormChInfo(this.dataApp);
+				formChInfo.ShowDialog();
+				// The dialog may change channel types, so the scan-list column, the channel grid
+				// and the zone grid are all rebuilt, and DGVZoneRefresh drops any member that
+				// became type 3.
+				this.RefreshColScanListItem();
+				this.dataGridView_CHDataRefresh();
+				this.DGVZoneRefresh();
+			}
+		}
+
+		private void comboBox_ZoneNum_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			// DGVZoneInit reads Current_ZoneIdx, so it has to be updated first.
+			Form1.Current_ZoneIdx = this.comboBox_ZoneNum.SelectedIndex;
+			this.textBox_ZoneName.Text = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ZoneAlias;
+			this.DGVZoneInit();
+		}
+
+		/// <summary>
+		/// Returns true when a zone other than the current one already has this name, so keeping
+		/// the current zone's own name is allowed.
+		/// </summary>
+		private bool CheckZoneListName(string newname)
+		{
+			for (int i = 0; i < this.dataApp.ZoneList.Count; i++)
+			{
+				bool flag = i != Form1.Current_ZoneIdx && newname == this.dataApp.ZoneList[i].ZoneAlias;
+				if (flag)
+				{
+					return true;
+				}
+			}
+			return false;
+		}
+
+		private void textBox_ZoneName_Leave(object sender, EventArgs e)
+		{
+			if (!this.CheckZoneListName(this.textBox_ZoneName.Text))
+			{
+				this.dataApp.ZoneList[Form1.Current_ZoneIdx].ZoneAlias = this.textBox_ZoneName.Text;
+			}
+			else
+			{
+				// A duplicate name is rejected and the text box reverts to the stored alias.
+				MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[9]);
+				this.textBox_ZoneName.Text = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ZoneAlias;
+			}
+		}
+
+		/// <summary>
+		/// 65535 marks an empty zone slot. This pass empties type-3 members in place and leaves
+		/// gaps, and the grid then shows 1-based channel numbers.
+		/// </summary>
+		private void DGVZoneInit()
+		{
+			int i;
+			for (i = 0; i < this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length; i++)
+			{
+				bool flag = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] != 65535 && this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i]].ChType == 3;
+				if (flag)
+				{
+					this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] = 65535;
+				}
+			}
+			this.dataGridView_Zone_ChMember.Rows.Clear();
+			this.dataGridView_Zone_ChMember.Rows.Add(this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length);
+			for (i = 0; i < this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length; i++)
+			{
+				this.dataGridView_Zone_ChMember.Rows[i].Cells[0].Value = i + 1;
+				bool flag2 = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] != 65535 && this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i]].ChType != 3;
+				if (flag2)
+				{
+					try
+					{
+						this.dataGridView_Zone_ChMember.Rows[i].Cells[1].Value = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] + 1;
+						this.dataGridView_Zone_ChMember.Rows[i].Cells[2].Value = this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i]].ChAlias;
+					}
+					catch (Exception)
+					{
+						this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] = 65535;
+						this.dataGridView_Zone_ChMember.Rows[i].Cells[1].Value = null;
+						this.dataGridView_Zone_ChMember.Rows[i].Cells[2].Value = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Unlike DGVZoneInit, this compacts the zone. Each type-3 member is removed by shifting
+		/// later slots left and filling the last slot with 65535. For example, {4, 7, 9, 65535}
+		/// with channel 7 of type 3 becomes {4, 9, 65535, 65535}.
+		/// </summary>
+		private void DGVZoneRefresh()
+		{
+			for (int i = 0; i < this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length; i++)
+			{
+				bool flag = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] != 65535 && this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i]].ChType == 3;
+				if (flag)
+				{
+					this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] = 65535;
+					for (int j = i; j < this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length; j++)
+					{
+						bool flag2 = j == this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length - 1;
+						if (flag2)
+						{
+							this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[j] = 65535;
+						}
+						else
+						{
+							this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[j] = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[j + 1];
+						}
+					}
+				}
+			}
+			this.dataGridView_Zone_ChMember.Rows.Clear();
+			this.dataGridView_Zone_ChMember.Rows.Add(this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length);
+			for (int k = 0; k < this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length; k++)
+			{
+				this.dataGridView_Zone_ChMember.Rows[k].Cells[0].Value = k + 1;
+				bool flag3 = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[k] != 65535 && this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[k]].ChType != 3;
+				if (flag3)
+				{
+					try
+					{
+						this.dataGridView_Zone_ChMember.Rows[k].Cells[1].Value = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[k] + 1;
+						this.dataGridView_Zone_ChMember.Rows[k].Cells[2].Value = this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[k]].ChAlias;
+					}
+					catch (Exception)
+					{
+						this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[k] = 65535;
+						this.dataGridView_Zone_ChMember.Rows[k].Cells[1].Value = null;
+						this.dataGridView_Zone_ChMember.Rows[k].Cells[2].Value = null;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Only column 1, the channel number, is handled. Users type 1-based numbers and ChInfo
+		/// stores them 0-based. Input is rejected when it is above MAX_CHANNEL_LIST_CNT, already in
+		/// this zone, or a type-3 channel, and the cell then reverts to the stored value.
+		/// Re-entering the row's own channel counts as already present, so nothing changes.
+		/// </summary>
+		private void dataGridView_Zone_ChMember_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+		{
+			int columnIndex = e.ColumnIndex;
+			int num = columnIndex;
+			if (num == 1)
+			{
+				try
+				{
+					// An empty cell never clears the slot; it only redisplays what is stored.
+					bool flag = this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value == null || this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() == "";
+					if (flag)
+					{
+						bool flag2 = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] == 65535;
+						if (flag2)
+						{
+							this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "";
+						}
+						else
+						{
+							this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] + 1;
+						}
+					}
+					else
+					{
+						bool flag3 = true;
+						columnIndex = Convert.ToInt32(this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+						num = columnIndex;
+						flag3 = num <= Form1.MAX_CHANNEL_LIST_CNT;
+						if (flag3)
+						{
+							flag3 = !this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Contains(Convert.ToInt32(this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value) - 1);
+							flag3 = (flag3 && this.dataApp.ChList[Convert.ToInt32(this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value) - 1].ChType != 3);
+							if (flag3)
+							{
+								this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] = Convert.ToInt32(this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value) - 1;
+								this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[2].Value = this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex]].ChAlias;
+							}
+							else
+							{
+								bool flag4 = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] != 65535;
+								if (flag4)
+								{
+									this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] + 1;
+								}
+								else
+								{
+									this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = null;
+								}
+							}
+						}
+						else
+						{
+							bool flag5 = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] != 65535;
+							if (flag5)
+							{
+								this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] + 1;
+							}
+							else
+							{
+								this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = null;
+							}
+						}
+					}
+				}
+				catch (Exception)
+				{
+					bool flag6 = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] != 65535;
+					if (flag6)
+					{
+						this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] + 1;
+					}
+					else
+					{
+						this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = null;
+					}
+				}
+			}
+		}
+
+		private void dataGridView_Zone_ChMember_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+		{
+			bool flag = this.dataGridView_Zone_ChMember.CurrentCellAddress.X == 1;
+			if (flag)
+			{
+				// The grid reuses its editing control between cells, so the handler is removed
+				// before it is added to keep it from being attached twice.
+				e.Control.KeyPress -= this.Cells_KeyPress;
+				e.Control.KeyPress += this.Cells_KeyPress;
+			}
+		}
+
+		/// <summary>
+		/// Only digits and backspace are allowed while the channel-number cell is being edited.
+		/// </summary>
+		private void Cells_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			bool flag = (e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '\b';
+			if (flag)
+			{
+				e.Handled = false;
+			}
+			else
+			{
+				e.Handled = true;
+			}
+		}
+
+		private void tsBtn_New_Click(object sender, EventArgs e)
+		{
+			bool flag = MessageBox.Show(this, LanguageInfo.MARKEDWORDS_TABLE[11], LanguageInfo.MARKEDWORDS_TABLE[12], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes;
+			// After the user confirms, all data is replaced with defaults and the controls and
+			// channel grid are rebuilt from it.
+			if (flag)
+			{
+				this.dataApp = new DataApplicationInfo();
+				this.FormControlInit();
+				this.RadioInfobingDing();
+				this.dataGridView_CHDataRefresh();
+			}
+		}
+
+		private void MenuItem_FNew_Click(object sender, EventArgs e)
+		{
+			bool flag = MessageBox.Show(this, LanguageInfo.MARKEDWORDS_TABLE[11], LanguageInfo.MARKEDWORDS_TABLE[12], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes;
+			if (flag)
+			{
+				this.dataApp = new DataApplicationInfo();
+				this.FormControlInit();
+				this.RadioInfobingDing();
+				this.dataGridView_CHDataRefresh();
+			}
+		}
+
+		private void toolStrip_Click(object sender, EventArgs e)
+		{
+			// Toolbar items do not take focus, so moving focus to a label makes an edited text box
+			// raise Leave, as textBox_ZoneName_Leave does, before the toolbar action runs.
+			this.ActiveControl = this.label2;
+		}
+
+		private void comboBox_Freqrange_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			this.label_FreqRangeState.Text = DataApplicationInfo.MIN_FREQ + "-" + DataApplicationInfo.MAX_FREQ + "MHz";
+		}
+
+		private int DTMFCodeToInt(char c)
+		{
+			// Returns -1 for a character not in DTMFCodeTab.
+			return Array.IndexOf<char>(this.DTMFCodeTab, c);
+		}
+
+		private char IntToDTMFCode(int i)
+		{
+			// Throws when i is outside DTMFCodeTab.
+			return this.DTMFCodeTab[i];
+		}
+
+		private void MenuItem_ComItems_Click(object sender, EventArgs e)
+		{
+			ToolStripMenuItem toolStripMenuItem = (ToolStripMenuItem)sender;
+			toolStripMenuItem.Checked = !toolStripMenuItem.Checked;
+		}
+
+		private void MenuItem_FQuit_Click(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+
+		/// <summary>
+		/// Packs each decimal digit into 4 bits, with the lowest digit in the lowest nibble. For
+		/// example, 1234 becomes 0x1234 (4660). Zero or negative input returns 0, and input should
+		/// have at most 8 digits to fit in an int.
+		/// </summary>
+		public static int Decimal2BCD(int dec)
+		{
+			int num = 0;
+			int i = 0;
+			while (dec > 0)
+			{
+				num |= dec % 10 << 4 * i;
+				dec /= 10;
+				i++;
+			}
+			return num;
+		}
+
+		/// <summary>
+		/// Reverses Decimal2BCD by reading nibbles as digits from the lowest upward. For example,
+		/// 0x1234 becomes 1234. Zero or negative input returns 0.
+		/// </summary>
+		public static int BCD2Decimal(int bcd)
+		{
+			int num = 0;
+			bool flag = false;
+			int i = 1;
+			int j = 1;
+			while (bcd > 0)
+			{
+				flag = j >= 2;
+				if (flag)
+				{
+					i *= 10;
+				}
+				num = num + (bcd % 16) * i;
+				bcd /= 16;
+				j++;
+			}
+			return num;
+		}
+
+		private void timer1_Tick(object sender, EventArgs e)
+		{
+			this.label_Date.Text = DateTime.Now.ToString();
+		}
+
+		private void 时间设置ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			FormTimeSet formTimeSet = new FormTimeSet();
+			formTimeSet.ShowDialog();
+		}
+
+		private void button1_Click(object sender, EventArgs e)
+		{
+			bool flag = GeneralFunction.SearchPort();
+			if (flag)
+			{
+				this.WriteDataProcess();
+				Protocol.SpecialWRFlg = 0;
+				Protocol.WreadOrReadFlg = 0;
+				FormProgressBar formProgressBar = new FormProgressBar(this.dataApp);
+				formProgressBar.ShowDialog();
+			}
+			else
+			{
+				MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[10]);
+			}
+		}
+
+		public void RefreshSTDFU()
+		{
+		}
+
+		private void MenuItem_Tool_Click(object sender, EventArgs e)
+		{
+			this.MenuItem_Tool.Checked = !this.MenuItem_Tool.Checked;
+			this.toolStrip.Visible = this.MenuItem_Tool.Checked;
+		}
+
+		private void MenuItem_Status_Click(object sender, EventArgs e)
+		{
+			this.MenuItem_Status.Checked = !this.MenuItem_Status.Checked;
+			this.splitContainer4.Panel2Collapsed = !this.MenuItem_Status.Checked;
+		}
+
+		private void MenuItem_HBrief_Click(object sender, EventArgs e)
+		{
+			FormAbout formAbout = new FormAbout();
+			formAbout.ShowDialog();
+		}
+
+		private void 中文ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			bool flag = Form1.LanguageFlg != 0;
+			if (flag)
+			{
+				Form1.LanguageFlg = 0;
+				this.ChangeFormLanguage();
+				// This label is set after ChangeFormLanguage so the frequency range is not left at
+				// the text from the resources.
+				this.label_FreqRangeState.Text = DataApplicationInfo.MIN_FREQ + "-" + DataApplicationInfo.MAX_FREQ + "MHz";
+			}
+		}
+
+		private void 英文EnglishToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			bool flag = Form1.LanguageFlg != 1;
+			if (flag)
+			{
+				Form1.LanguageFlg = 1;
+				this.ChangeFormLanguage();
+				this.label_FreqRangeState.Text = DataApplicationInfo.MIN_FREQ + "-" + DataApplicationInfo.MAX_FREQ + "MHz";
+			}
+		}
+
+		private void MenuItem_HAbout_Click(object sender, EventArgs e)
+		{
+			string filePath = "";
+			// LanguageFlg 0 is Chinese and selects the Chinese help file.
+			bool flag = Form1.LanguageFlg == 0;
+			if (flag)
+			{
+				filePath = Application.StartupPath + "/" + Form1.HelpFilePathch;
+			}
+			else
+			{
+				filePath = Application.StartupPath + "/" + Form1.HelpFilePathen;
+			}
+			Help.ShowHelp(this, filePath);
+		}
+
+		private void button2_Click(object sender, EventArgs e)
+		{
+			bool flag = GeneralFunction.SearchPort();
+			if (flag)
+			{
+				Protocol.SpecialWRFlg = 0;
+				// WreadOrReadFlg 1 selects a read in the progress dialog, while 0 in the write
+				// handlers selects a write.
+				Protocol.WreadOrReadFlg = 1;
+				FormProgressBar formProgressBar = new FormProgressBar(this.dataApp);
+				formProgressBar.ShowDialog();
+				bool flag2 = FormProgressBar.Result == PROGRAM_RESULT.SUCCESS;
+				if (flag2)
+				{
+					// Result is static, so it is reset here; a later dialog that never sets it
+					// then cannot be taken for a successful read.
+					FormProgressBar.Result = PROGRAM_RESULT.FAILURE;
+					this.ReadDataProcess(Protocol.AppDataStringBufArray, 5);
+					this.FormControlInit();
+					this.RadioInfobingDing();
+					this.dataGridView_CHDataRefresh();
+				}
+			}
+			else
+			{
+				MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[10]);
+			}
+		}
+
+		private void button3_Click(object sender, EventArgs e)
+		{
+			bool flag = USB.DFUTYPE == 0;
+			Guid guid;
+			if (flag)
+			{
+				guid = new Guid("36fc9e60-c465-11cf-8056-444553540000");
+			}
+			else
+			{
+				guid = new Guid("36fc9e60-c465-11cf-8056-444553540000");
+			}
+			USB.DisableDevice(guid.ToString());
+			USB.EnableDevice(guid.ToString());
+		}
+
+		private void comboBox_ZoneNum_MouseMove(object sender, MouseEventArgs e)
+		{
+			// Clearing the current cell ends any open edit in the member grid. Its CellEndEdit
+			// then applies to the zone that is still selected, before the combo box can switch
+			// zones.
+			this.dataGridView_Zone_ChMember.CurrentCell = null;
+		}
+
+		private void MenuItem_SysHelp_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void Form1_KeyDown(object sender, KeyEventArgs e)
+		{
+			// Alt+B toggles whether the base version and CID fields are shown.
+			bool flag = e.Alt && e.KeyCode == Keys.B;
+			if (flag)
+			{
+				this.label1.Visible = !this.label1.Visible;
+				this.textBox_BaseVersion.Visible = !this.textBox_BaseVersion.Visible;
+				this.label3.Visible = !this.label3.Visible;
+				this.textBox_BaseCID.Visible = !this.textBox_BaseCID.Visible;
+			}
+		}
+
+		private void toolStrip_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+		{
+		}
+
+		private void comboBox_Freqrange_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			// Typed characters are discarded, so the range can only be picked from the list.
+			e.Handled = true;
+		}
+
+		private void ChangeDGVColItem()
+		{
+			// Item 0 of the scan-list column is the "none" entry, and the grid is refreshed so
+			// existing cells show the new wording.
+			bool flag = Form1.LanguageFlg == 0;
+			if (flag)
+			{
+				this.Column_CH_ScanList.Items[0] = "无";
+			}
+			else
+			{
+				this.Column_CH_ScanList.Items[0] = "None";
+			}
+			this.dataGridView_CHDataRefresh();
+		}
+
+		/// <summary>
+		/// Only SplitContainer, Panel and ToolStripContainer are recursed into. Any other control
+		/// gets resources applied to itself, but its children are not visited. Menus are walked
+		/// only two levels deep, and every item at those levels must be a ToolStripMenuItem because
+		/// of the casts.
+		/// </summary>
+		private void ForeachControlsResource(Control.ControlCollection Controls, ComponentResourceManager crm)
+		{
+			foreach (object obj in Controls)
+			{
+				Control control = (Control)obj;
+				bool flag = control is MenuStrip;
+				if (flag)
+				{
+					foreach (object obj2 in ((MenuStrip)control).Items)
+					{
+						ToolStripMenuItem toolStripMenuItem = (ToolStripMenuItem)obj2;
+						foreach (object obj3 in toolStripMenuItem.DropDownItems)
+						{
+							ToolStripMenuItem toolStripMenuItem2 = (ToolStripMenuItem)obj3;
+							crm.ApplyResources(toolStripMenuItem2, toolStripMenuItem2.Name);
+						}
+						crm.ApplyResources(toolStripMenuItem, toolStripMenuItem.Name);
+					}
+				}
+				else
+				{
+					bool flag2 = control is ToolStrip;
+					if (flag2)
+					{
+						foreach (object obj4 in ((ToolStrip)control).Items)
+						{
+							ToolStripItem toolStripItem = (ToolStripItem)obj4;
+							crm.ApplyResources(toolStripItem, toolStripItem.Name);
+						}
+					}
+					else
+					{
+						bool flag3 = control is DataGridView;
+						if (flag3)
+						{
+							foreach (object obj5 in ((DataGridView)control).Columns)
+							{
+								DataGridViewColumn dataGridViewColumn = (DataGridViewColumn)obj5;
+								crm.ApplyResources(dataGridViewColumn, dataGridViewColumn.Name);
+							}
+						}
+						else
+						{
+							bool flag4 = control is SplitContainer;
+							if (flag4)
+							{
+								this.ForeachControlsResource(control.Controls, crm);
+							}
+							else
+							{
+								bool flag5 = control is Panel;
+								if (flag5)
+								{
+									this.ForeachControlsResource(control.Controls, crm);
+								}
+								else
+								{
+									bool flag6 = control is ToolStripContainer;
+									if (flag6)
+									{
+										this.ForeachControlsResource(control.Controls, crm);
+									}
+									else
+									{
+										crm.ApplyResources(control, control.Name);
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+
+		private void ChangeFormLanguage()
+		{
+			bool flag = Form1.LanguageFlg == 0;
+			if (flag)
+			{
+				LanguageInfo.MARKEDWORDS_TABLE = LanguageInfo.CH_MARKEDWORDS_TABLE;
+				// CurrentUICulture is set before the resource manager applies resources, since
+				// ApplyResources without a culture argument uses it to pick the language.
+				Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
+			}
+			else
+			{
+				LanguageInfo.MARKEDWORDS_TABLE = LanguageInfo.EN_MARKEDWORDS_TABLE;
+				Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
+			}
+			ComponentResourceManager crm = new ComponentResourceManager(typeof(Form1));
+			this.ChangeDGVColItem();
+			this.ForeachControlsResource(base.Controls, crm);
+			// The clock text is set after resources are applied so it does not keep a resource
+			// value.
+			this.label_Date.Text = DateTime.Now.ToString();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			bool flag = disposing && this.components != null;
+			if (flag)
+			{
+				this.components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}
