@@ -10,6 +10,16 @@ namespace WelnoTix
     public class CHOptionInfoData : INotifyPropertyChanged
     {
         /// <summary>
+        /// Values of ChType that the scan lists test; 3 is the unused channel.
+        /// </summary>
+        public enum CHTYPE_ID
+        {
+            Analog = 1,
+            EDACS = 2,
+            Digital = 3,
+        };
+
+        /// <summary>
         /// Static, so all channel instances share one selection index.
         /// </summary>
         public static int CurrentIdx = 0;
