@@ -419,12 +419,12 @@ namespace WelnoTix
                 hDle = GDDFU_DeviceOpen(szDevicePath);
                 // Zero and -1 both mean the open failed. The handle is closed and the open is
                 // tried once more.
-                if (hDle == IntPtr.Zero || (Int32)hDle == -1)
+                if (hDle == IntPtr.Zero || hDle == (IntPtr)(-1))
                 {
                     GDDFU_DeviceClose(hDle);
                     hDle = GDDFU_DeviceOpen(szDevicePath);
                 }
-                if(hDle != IntPtr.Zero && (Int32)hDle != -1)
+                if(hDle != IntPtr.Zero && hDle != (IntPtr)(-1))
                 {
                     timer1.Stop();
 
@@ -1907,11 +1907,10 @@ namespace WelnoTix
                     continue;
                 }
 
-                // The length and data pointer are refreshed before each download. The pointer is
-                // stored as 32 bits, so the address returned by AllocHGlobal must fit in 32 bits.
+                // The length and data pointer are refreshed before each download.
                 GD_DFU_REQUEST_DATA.Length = (UInt16)index;
                 Marshal.Copy(dataBuf, 0, dataPtr, index);
-                GD_DFU_REQUEST_DATA.pData = (UInt32)dataPtr;
+                GD_DFU_REQUEST_DATA.pData = dataPtr;
                 Marshal.StructureToPtr(GD_DFU_REQUEST_DATA, infoPtr, false);
                 timer2.Start();
                 // A zero return from the download call is treated as failure.
@@ -2562,7 +2561,7 @@ namespace WelnoTix
                 timer2.Start();
                 GD_DFU_REQUEST_DATA.Length = (UInt16)index;
                 Marshal.Copy(dataBuf, 0, dataPtr, index);
-                GD_DFU_REQUEST_DATA.pData = (UInt32)dataPtr;
+                GD_DFU_REQUEST_DATA.pData = dataPtr;
                 Marshal.StructureToPtr(GD_DFU_REQUEST_DATA, infoPtr, false);
                 if (GDDFU_Download(hDle, infoPtr) == 0)
                 {
