@@ -74,7 +74,6 @@ namespace System.Management
                 switch (propertyName)
                 {
                     case "PNPDeviceID":
-                    case "DeviceID":
                         return deviceId;
                     case "Name":
                         return name;
