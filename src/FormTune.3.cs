@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Timers;
 using System.Windows.Forms;
@@ -9,6 +10,11 @@ namespace WelnoTix
 {
     public partial class FormTune : Form
     {
+
+        [DllImport("kernel32")]
+        private static extern int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath);
+        [DllImport("kernel32")]
+        private static extern bool WritePrivateProfileString(string section, string key, string val, string filePath);
 
         #region 打开保存菜单
         private void MenuItem_FOpen_Click(object sender, EventArgs e)
@@ -25,9 +31,10 @@ namespace WelnoTix
                     filePath = openFileDialog.FileName;
                     List<string[]> listFileData = new List<string[]>();
                     StringBuilder stringBuilder = new StringBuilder();
-                    // Sets the buffer length to 16777215 so it matches the size passed to each
+                    // Sets the buffer capacity to 16777215 so it matches the size passed to each
                     // GetPrivateProfileString call below; a shorter buffer would cut long values.
-                    stringBuilder.Length = 16777215;
+                    // (Mono returns nothing into a builder whose Length is padded with zeros.)
+                    stringBuilder.Capacity = 16777215;
 
                     // sct_cmd_string_tab is a two-column table of section and key, and Length
                     // counts every cell, so halving it gives the row count. For example, 40 cells
@@ -43,10 +50,11 @@ namespace WelnoTix
                         if (stringBuilder.ToString() == "Err")
                             break;
                         GetPrivateProfileString(Protocol.sct_cmd_string_tab[i, 0], Protocol.sct_cmd_string_tab[i, 1], "Err", stringBuilder, 16777215, filePath);
-                        // Each entry is section, key and raw value, in the same order the save
-                        // path writes them.
+                        // Each entry is record name, key and raw value. The save path writes the
+                        // DEBUGINFO and CONFIGINFO records under the table's rows 0 and 1, so a
+                        // third row is no tuning file.
                         string[] streL = new string[3];
-                        streL[0] = Protocol.sct_cmd_string_tab[i, 0];
+                        streL[0] = new string[] { "DEBUGINFO", "CONFIGINFO" }[i];
                         streL[1] = Protocol.sct_cmd_string_tab[i, 1];
                         streL[2] = stringBuilder.ToString();
                         listFileData.Add(streL);

@@ -6,6 +6,55 @@ namespace WelnoTix
 {
     public partial class FormTune : Form
     {
+        private const int WM_DEVICE_CHANGE = 0x0219;
+        // Levels and rows of the record that DataToAppDataStringBufArray writes and ReadFileData
+        // reads back: 9 squelch levels, 10 VOX levels and 8 frequencies, 400 to 470 MHz.
+        private const int SQLVCNT = 9;
+        private const int VOXLVCNT = 10;
+        private const int FREQCNT = 8;
+        // Where each block starts in its record: the DMR block at byte 0 of DEBUGINFO, the analog
+        // block after the 32 DMR bytes, the BK4819 block after the 576 analog bytes, and the
+        // configuration block at byte 0 of CONFIGINFO.
+        private const int DMRTUNEOFFSET = 0;
+        private const int ANATUNEOFFSET = 32;
+        private const int BK4819OFFSET = 608;
+        private const int CONFIGOFFSET = 0;
+
+        private DataTuneInfo TuneData = new DataTuneInfo();
+        private bool RxAutoCheck;
+        private string filePath;
+        public static bool IsSearchDFUPort;
+
+        public FormTune()
+        {
+            InitializeComponent();
+            TabpageInit();
+            BingDingData();
+        }
+
+        /// <summary>
+        /// Refills every grid from TuneData.
+        /// </summary>
+        private void TabpageInit()
+        {
+            ANATabpageInit();
+            PowerTuneTabpageInit();
+            OtherpageInit();
+        }
+
+        /// <summary>
+        /// Binds the controls of every tab to TuneData again.
+        /// </summary>
+        private void BingDingData()
+        {
+            DMRTUNEBingDingData();
+            ANATUNEBingDingData();
+            BK4819TUNEBingDingData();
+            OtherTUNEBingDingData();
+            ConfigBingDingData();
+            ParamSetBingDingData();
+        }
+
         /// <summary>
         /// Unpacks every tagged record in data into a fresh DataTuneInfo, then copies the result
         /// into TuneData. Each row holds the record tag at index 0 and its space-separated hex byte

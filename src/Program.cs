@@ -10,6 +10,9 @@ namespace WelnoTix
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // "tune" starts the tuning program.
+            if (args.Length > 0 && args[0] == "tune")
+                Application.Run(new FormTune());
         }
     }
 }

@@ -63,7 +63,9 @@ namespace DataGridViewNumericUpDownElements
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's text box cell puts its own text box in as the grid's editing control.
+            if (Type.GetType("Mono.Runtime") == null)
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             NumericUpDown control = (NumericUpDown)this.DataGridView.EditingControl;
             control.Minimum = this.Minimum;
             control.Maximum = this.Maximum;

@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using WelnoTix;
+using Xunit;
+
+namespace WelnoTix.Tests
+{
+    public class FormTuneTests
+    {
+        private static T Get<T>(FormTune form, string field)
+        {
+            return (T)typeof(FormTune).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Click(FormTune form, string handler, EventArgs e = null)
+        {
+            typeof(FormTune).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e ?? EventArgs.Empty });
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c))
+                    yield return d;
+            }
+        }
+
+        // Answers, in order, the modal windows that the next call opens, from a timer that ticks
+        // in their message loops.
+        private static void Answer(params Action<Form>[] answers)
+        {
+            var left = new Queue<Action<Form>>(answers);
+            Form answered = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (top == null || top == answered)
+                    return;
+                answered = top;
+                left.Dequeue()(top);
+                if (left.Count == 0)
+                    timer.Dispose();
+            };
+            timer.Start();
+        }
+
+        private static Action<Form> FileName(string path)
+        {
+            return f =>
+            {
+                All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                f.AcceptButton.PerformClick();
+            };
+        }
+
+        private static Action<Form> Press(DialogResult result)
+        {
+            return f => f.DialogResult = result;
+        }
+
+        [Fact]
+        public void SaveNewOpenKeepsAValueOfEachRecord()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "tune-" + Guid.NewGuid().ToString("N") + ".dat");
+            using (var form = new FormTune())
+            {
+                form.Show();
+                var oobe = Get<NumericUpDown>(form, "numericUpDown_DMR_DIGOOBEHI");
+                var init = Get<ComboBox>(form, "comboBox_Cfg_Init");
+                decimal oobeDefault = oobe.Value;
+                oobe.Value = 1234;
+                Get<TabControl>(form, "tabControl1").SelectedTab = Get<TabPage>(form, "tabPage4");
+                init.SelectedIndex = 2;
+                try
+                {
+                    Answer(FileName(path), Press(DialogResult.OK));
+                    Click(form, "MenuItem_FSave_Click");
+                    Assert.Contains("[MODEIINFO]", File.ReadAllText(path));
+
+                    Answer(Press(DialogResult.Yes));
+                    Click(form, "MenuItem_FNew_Click");
+                    Assert.Equal(oobeDefault, Get<NumericUpDown>(form, "numericUpDown_DMR_DIGOOBEHI").Value);
+                    Assert.Equal(0, Get<ComboBox>(form, "comboBox_Cfg_Init").SelectedIndex);
+
+                    Answer(FileName(path), Press(DialogResult.OK));
+                    Click(form, "MenuItem_FOpen_Click");
+                    Assert.Equal(1234, Get<NumericUpDown>(form, "numericUpDown_DMR_DIGOOBEHI").Value);
+                    Assert.Equal(2, Get<ComboBox>(form, "comboBox_Cfg_Init").SelectedIndex);
+                }
+                finally
+                {
+                    File.Delete(path);
+                }
+            }
+        }
+
+        [Fact]
+        public void FrequencyGridAddSkipsRowsPastMaximumAndAverageFillsBetween()
+        {
+            using (var form = new FormTune())
+            {
+                form.Show();
+                Get<TabControl>(form, "tabControl1").SelectedTab = Get<TabPage>(form, "tabPage2");
+                var grid = Get<DataGridView>(form, "dataGridView_ANA_Freq");
+                int[] high = Get<DataTuneInfo>(form, "TuneData").ANATuneData.PA_High_LV;
+                grid.CurrentCell = grid.Rows[0].Cells[1];
+                grid.Rows[7].Cells[1].Value = 65500;
+                Get<TextBox>(form, "textBox_dgvANAFreq_data").Text = "100";
+                Click(form, "button_dgvANAFreq_Add_Click");
+                Assert.Equal(3376, high[0]);
+                Assert.Equal(65500, grid.Rows[7].Cells[1].Value);
+                Assert.Equal(3276, high[7]);
+
+                grid.Rows[7].Cells[1].Value = 3446;
+                Click(form, "button_dgvANAFreq_Average_Click");
+                Assert.Equal(new[] { 3376, 3386, 3396, 3406, 3416, 3426, 3436, 3276 }, high.Take(8));
+            }
+        }
+
+        [Fact]
+        public void PowerGridRefusesHighPowerBelowTheValueAt84V()
+        {
+            using (var form = new FormTune())
+            {
+                form.Show();
+                var grid = Get<DataGridView>(form, "dataGridView_Power");
+                int[] high = Get<DataTuneInfo>(form, "TuneData").ANATuneData.PA_High_LV;
+                grid.Rows[0].Cells[1].Value = 3000;
+                Answer(Press(DialogResult.OK));
+                Click(form, "dataGridView_Power_CellEndEdit", new DataGridViewCellEventArgs(1, 0));
+                Assert.Equal(3276, grid.Rows[0].Cells[1].Value);
+                Assert.Equal(3276, high[0]);
+
+                grid.Rows[0].Cells[1].Value = 3003;
+                Click(form, "dataGridView_Power_CellEndEdit", new DataGridViewCellEventArgs(1, 0));
+                Assert.Equal(3003, high[0]);
+            }
+        }
+
+        [Fact]
+        public void ReceiveAutoCalibrationWritesFFIntoTheIQBytes()
+        {
+            using (var form = new FormTune())
+            {
+                form.Show();
+                Get<CheckBox>(form, "checkBox_3811IQ").Checked = true;
+                typeof(FormTune).GetMethod("DataToAppDataStringBufArray", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                Assert.Equal(new byte[] { 0xFF, 0xFF }, Protocol.AppDataByteBufArray[0].Skip(28).Take(2));
+            }
+        }
+
+        [Fact]
+        public void QuitAnsweredNoKeepsTheWindow()
+        {
+            using (var form = new FormTune())
+            {
+                form.Show();
+                Answer(Press(DialogResult.No));
+                Click(form, "MenuItem_FQuit_Click");
+                Assert.True(form.Visible);
+            }
+        }
+    }
+}
