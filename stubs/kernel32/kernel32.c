@@ -73,13 +73,11 @@ static hit find(const char *buf, size_t len, const char *section, const char *ke
         {
             const char *close = memchr(line.s, ']', line.n);
             in = close != NULL && same(trim(line.s + 1, close - line.s - 1), section);
-            if (in && !h.section)
+            if (in)
             {
                 h.section = 1;
                 h.insert = next;
             }
-            else if (in)
-                in = 0;
         }
         else if (in && line.n > 0)
         {
@@ -110,12 +108,7 @@ int GetPrivateProfileString(const char *section, const char *key, const char *de
     memset(&h, 0, sizeof h);
     if (buf != NULL)
         h = find(buf, len, section, key);
-    v = h.key ? h.value : trim(def != NULL ? def : "", def != NULL ? strlen(def) : 0);
-    if (size <= 0)
-    {
-        free(buf);
-        return 0;
-    }
+    v = h.key ? h.value : trim(def, strlen(def));
     n = v.n > (size_t)size - 1 ? (size_t)size - 1 : v.n;
     memcpy(ret, v.s, n);
     ret[n] = 0;
