@@ -188,21 +188,21 @@ namespace WelnoTix
                 }
             }
 
-            // Four 16-bit band limits follow, low byte first, each passed through DecToHex before
-            // it is split into bytes.
-            i = this.DecToHex(136);
+            // Four 16-bit band limits follow, low byte first, their decimal digits as BCD (136
+            // gives 0x0136).
+            i = Form1.Decimal2BCD(136);
             strTmp.Add((byte)(i & 0x00ff));
             strTmp.Add((byte)((i >> 8) & 0x00ff));
 
-            i = this.DecToHex(174);
+            i = Form1.Decimal2BCD(174);
             strTmp.Add((byte)(i & 0x00ff));
             strTmp.Add((byte)((i >> 8) & 0x00ff));
 
-            i = this.DecToHex(400);
+            i = Form1.Decimal2BCD(400);
             strTmp.Add((byte)(i & 0x00ff));
             strTmp.Add((byte)((i >> 8) & 0x00ff));
 
-            i = this.DecToHex(470);
+            i = Form1.Decimal2BCD(470);
             strTmp.Add((byte)(i & 0x00ff));
             strTmp.Add((byte)((i >> 8) & 0x00ff));
 
@@ -252,7 +252,7 @@ namespace WelnoTix
             int id_bcd = 0;
             // The radio ID is written as BCD with the most significant byte first. This is the
             // reverse of the low-byte-first order used for the counts and indexes below.
-            id_bcd = this.Decimal2BCD(this.dataApp.GeneralSetInfo.RadioID);
+            id_bcd = Form1.Decimal2BCD(this.dataApp.GeneralSetInfo.RadioID);
             strTmp1.Add((byte)((id_bcd >> 24) & 0x00ff));
             strTmp1.Add((byte)((id_bcd >> 16) & 0x00ff));
             strTmp1.Add((byte)((id_bcd >> 8) & 0x00ff));
@@ -318,7 +318,7 @@ namespace WelnoTix
             strTmp1.Add(tshort);
 
             // The current zone comes from form state, not from dataApp.
-            strTmp1.Add((byte)(this.Current_ZoneIdx));
+            strTmp1.Add((byte)(Form1.Current_ZoneIdx));
             // MainCH is a 16-bit value stored low byte first.
             strTmp1.Add((byte)this.dataApp.GeneralSetInfo.MainCH);
             strTmp1.Add((byte)(this.dataApp.GeneralSetInfo.MainCH >> 8));
@@ -350,20 +350,20 @@ namespace WelnoTix
             strTmp1.Add(this.dataApp.FunctionKeyInfo.SideButton4Long);
 
             //count
-            strTmp1.Add((byte)(this.GeneralSetInfoData.Emergencycnt));
-            strTmp1.Add((byte)(this.GeneralSetInfoData.Emergencycnt >> 8));
-            strTmp1.Add((byte)(this.GeneralSetInfoData.Contactcnt));
-            strTmp1.Add((byte)(this.GeneralSetInfoData.Contactcnt >> 8));
-            strTmp1.Add((byte)(this.GeneralSetInfoData.RxGroupcnt));
-            strTmp1.Add((byte)(this.GeneralSetInfoData.RxGroupcnt >> 8));
-            strTmp1.Add((byte)(this.GeneralSetInfoData.ScanListcnt));
-            strTmp1.Add((byte)(this.GeneralSetInfoData.ScanListcnt >> 8));
-            strTmp1.Add((byte)(this.GeneralSetInfoData.DTMFEncodecnt));
-            strTmp1.Add((byte)(this.GeneralSetInfoData.DTMFEncodecnt >> 8));
-            strTmp1.Add((byte)(this.GeneralSetInfoData.CHcnt));
-            strTmp1.Add((byte)(this.GeneralSetInfoData.CHcnt >> 8));
-            strTmp1.Add((byte)(this.GeneralSetInfoData.Zonecnt));
-            strTmp1.Add((byte)(this.GeneralSetInfoData.Zonecnt >> 8));
+            strTmp1.Add((byte)(GeneralSetInfoData.Emergencycnt));
+            strTmp1.Add((byte)(GeneralSetInfoData.Emergencycnt >> 8));
+            strTmp1.Add((byte)(GeneralSetInfoData.Contactcnt));
+            strTmp1.Add((byte)(GeneralSetInfoData.Contactcnt >> 8));
+            strTmp1.Add((byte)(GeneralSetInfoData.RxGroupcnt));
+            strTmp1.Add((byte)(GeneralSetInfoData.RxGroupcnt >> 8));
+            strTmp1.Add((byte)(GeneralSetInfoData.ScanListcnt));
+            strTmp1.Add((byte)(GeneralSetInfoData.ScanListcnt >> 8));
+            strTmp1.Add((byte)(GeneralSetInfoData.DTMFEncodecnt));
+            strTmp1.Add((byte)(GeneralSetInfoData.DTMFEncodecnt >> 8));
+            strTmp1.Add((byte)(GeneralSetInfoData.CHcnt));
+            strTmp1.Add((byte)(GeneralSetInfoData.CHcnt >> 8));
+            strTmp1.Add((byte)(GeneralSetInfoData.Zonecnt));
+            strTmp1.Add((byte)(GeneralSetInfoData.Zonecnt >> 8));
             
                 // Every one-key entry takes 4 bytes: mode and type packed into one byte (mode in
                 // the high nibble), a 16-bit contact index, and a message index. The number of
@@ -490,7 +490,7 @@ namespace WelnoTix
                 //ID
                 int id = 0;
                 // The contact ID is BCD, most significant byte first, like the radio ID.
-                id = this.Decimal2BCD(this.dataApp.ContactsList[i].Id);
+                id = Form1.Decimal2BCD(this.dataApp.ContactsList[i].Id);
                 strTmp3.Add((byte)((id >> 24) & 0x00ff));
                 strTmp3.Add((byte)((id >> 16) & 0x00ff));
                 strTmp3.Add((byte)((id >> 8) & 0x00ff));

@@ -263,7 +263,7 @@ namespace WelnoTix
 
                             // Four bytes, big-endian, holding BCD. For example, 00 12 34 56
                             // decodes to 123456.
-                            dataApp.GeneralSetInfo.RadioID = BCD2Decimal((uint)((memByte[GENERALSETOFFSET + DATAHEADOFFSET + 27]) | memByte[GENERALSETOFFSET + DATAHEADOFFSET + 26] << 8 | memByte[GENERALSETOFFSET + DATAHEADOFFSET + 25] << 16 | memByte[GENERALSETOFFSET + DATAHEADOFFSET + 24] << 24));
+                            dataApp.GeneralSetInfo.RadioID = BCD2Decimal((int)((memByte[GENERALSETOFFSET + DATAHEADOFFSET + 27]) | memByte[GENERALSETOFFSET + DATAHEADOFFSET + 26] << 8 | memByte[GENERALSETOFFSET + DATAHEADOFFSET + 25] << 16 | memByte[GENERALSETOFFSET + DATAHEADOFFSET + 24] << 24));
 
                             // Several settings are stored in units. Byte 28 is stored in steps of
                             // 60, so 3 becomes 180. Hang times are in steps of 500, so 4 becomes
@@ -760,7 +760,7 @@ namespace WelnoTix
                                 dataApp.ContactsList[dataApp.ContactsList.Count - 1].Name = System.Text.Encoding.Unicode.GetString(memByte, CONTACTLISTOFFSET + DATAHEADOFFSET + 40 * j, 34);
                                 dataApp.ContactsList[dataApp.ContactsList.Count - 1].Name = dataApp.ContactsList[dataApp.ContactsList.Count - 1].Name.Replace("\0", "");
                                 dataApp.ContactsList[dataApp.ContactsList.Count - 1].Type = memByte[CONTACTLISTOFFSET + DATAHEADOFFSET + 35 + 40 * j];
-                                dataApp.ContactsList[dataApp.ContactsList.Count - 1].Id = BCD2Decimal(((uint)(memByte[CONTACTLISTOFFSET + DATAHEADOFFSET + 36 + 40*j]) << 24) | ((uint)(memByte[CONTACTLISTOFFSET + DATAHEADOFFSET + 37 + 40*j]) << 16) | ((uint)(memByte[CONTACTLISTOFFSET + DATAHEADOFFSET + 38 + 40*j]) << 8) | (uint)(memByte[CONTACTLISTOFFSET + DATAHEADOFFSET + 39 + 40*j]));
+                                dataApp.ContactsList[dataApp.ContactsList.Count - 1].Id = BCD2Decimal((int)(((uint)(memByte[CONTACTLISTOFFSET + DATAHEADOFFSET + 36 + 40*j]) << 24) | ((uint)(memByte[CONTACTLISTOFFSET + DATAHEADOFFSET + 37 + 40*j]) << 16) | ((uint)(memByte[CONTACTLISTOFFSET + DATAHEADOFFSET + 38 + 40*j]) << 8) | (uint)(memByte[CONTACTLISTOFFSET + DATAHEADOFFSET + 39 + 40*j])));
                             }
                             break;
                         case "DEBUGDMRINFO":

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -9,6 +12,240 @@ namespace WelnoTix
 {
 	public partial class Form1 : Form
 	{
+		/// <summary>
+		/// The file that Save writes to; Save As and Open set it.
+		/// </summary>
+		private string filePath = "";
+
+		public Form1()
+		{
+			Form1.ReadSettingFileData();
+			// The language from the settings picks the message table and the resources that
+			// InitializeComponent applies, as ChangeFormLanguage does on a switch.
+			bool chinese = Form1.LanguageFlg == 0;
+			LanguageInfo.MARKEDWORDS_TABLE = chinese ? LanguageInfo.CH_MARKEDWORDS_TABLE : LanguageInfo.EN_MARKEDWORDS_TABLE;
+			Thread.CurrentThread.CurrentUICulture = new CultureInfo(chinese ? "zh-CN" : "en-US");
+			this.InitializeComponent();
+			this.dataApp = new DataApplicationInfo();
+			this.FormControlInit();
+			this.RadioInfobingDing();
+			this.dataGridView_CHDataRefresh();
+		}
+
+		/// <summary>
+		/// Brings the controls other than the channel grid in line with dataApp after the start,
+		/// New, Read and Open.
+		/// </summary>
+		private void FormControlInit()
+		{
+			// A read or an opened file may have switched the model, and with it the channel count.
+			if (Form1.NewMODELFlg)
+			{
+				Form1.MODEL = Form1.NewMODEL;
+				Form1.NewMODELFlg = false;
+			}
+			Form1.MAX_CHANNEL_LIST_CNT = this.dataApp.ChList.Length;
+			this.comboBox_ZoneNum.Items.Clear();
+			for (int i = 0; i < this.dataApp.ZoneList.Count; i++)
+			{
+				this.comboBox_ZoneNum.Items.Add(i + 1);
+			}
+			// A read stores the radio's current zone, which may lie past the zone list. Selecting
+			// the zone fills its name and member grid.
+			if (Form1.Current_ZoneIdx >= this.dataApp.ZoneList.Count)
+			{
+				Form1.Current_ZoneIdx = 0;
+			}
+			this.comboBox_ZoneNum.SelectedIndex = Form1.Current_ZoneIdx;
+			this.RefreshColScanListItem();
+			this.comboBox_Freqrange.SelectedIndex = 0;
+		}
+
+		/// <summary>
+		/// Shows the radio information of dataApp; the bindings are made again because New
+		/// replaces dataApp.
+		/// </summary>
+		private void RadioInfobingDing()
+		{
+			TextBox[] boxes = { this.textBox_SerialNumber, this.textBox_MachInfo, this.textBox_HardwareVer, this.textBox_HostVer, this.textBox_BasebandVer, this.textBox_SoftwareVer, this.textBox_LastProgramDate };
+			string[] names = { "SerialNumber", "MachInfo", "HardwareVer", "HostVer", "BasebandVer", "SoftwareVer", "LastProgramDate" };
+			for (int i = 0; i < boxes.Length; i++)
+			{
+				boxes[i].DataBindings.Clear();
+				boxes[i].DataBindings.Add("Text", this.dataApp.RadioInfo, names[i]);
+			}
+			this.textBox_BaseVersion.Text = Form1.BaseBandVer;
+			this.textBox_BaseCID.Text = Form1.BaseBandCID;
+		}
+
+		/// <summary>
+		/// One row per channel, row i for ChList[i]; column 10 opens the channel editor. The
+		/// current cell is put back where the editor was opened.
+		/// </summary>
+		private void dataGridView_CHDataRefresh()
+		{
+			string[] types = (Form1.LanguageFlg == 0) ? new string[] { "模数混合", "模拟", "数字", "未使用" } : new string[] { "Mixed", "Analog", "Digital", "Unused" };
+			this.dataGridView_CH.Rows.Clear();
+			this.dataGridView_CH.Rows.Add(this.dataApp.ChList.Length);
+			for (int i = 0; i < this.dataApp.ChList.Length; i++)
+			{
+				CHOptionInfoData ch = this.dataApp.ChList[i];
+				DataGridViewCellCollection cells = this.dataGridView_CH.Rows[i].Cells;
+				cells[0].Value = i + 1;
+				cells[1].Value = ch.ChAlias;
+				cells[2].Value = types[ch.ChType];
+				cells[3].Value = ch.RxFreq.ToString("F5");
+				cells[4].Value = ch.TxFreq.ToString("F5");
+				cells[5].Value = ch.RxSubaudioCode;
+				cells[6].Value = ch.TxSubaudioCode;
+				cells[7].Value = (ch.Bandwidth == 0) ? "12.5 kHz" : "25 kHz";
+				cells[8].Value = ch.ColorCode;
+				cells[9].Value = this.Column_CH_ScanList.Items[(ch.ScanListIdx < this.Column_CH_ScanList.Items.Count) ? ch.ScanListIdx : 0];
+			}
+			if (this.current_dgvCh_Row < this.dataGridView_CH.Rows.Count)
+			{
+				this.dataGridView_CH.CurrentCell = this.dataGridView_CH.Rows[this.current_dgvCh_Row].Cells[this.current_dgvCh_col];
+			}
+		}
+
+		/// <summary>
+		/// The scan-list column offers the none word, then the scan lists in order, so item n is
+		/// ScanListIdx n.
+		/// </summary>
+		private void RefreshColScanListItem()
+		{
+			this.Column_CH_ScanList.Items.Clear();
+			this.Column_CH_ScanList.Items.Add((Form1.LanguageFlg == 0) ? "无" : "None");
+			for (int i = 0; i < this.dataApp.ScanList.Count; i++)
+			{
+				this.Column_CH_ScanList.Items.Add(this.dataApp.ScanList[i].ScanListAlias);
+			}
+		}
+
+		/// <summary>
+		/// Opens a file that Save wrote: the MODEL row and then one row per section of
+		/// sct_cmd_string_tab. A file that lacks one of them is not loaded.
+		/// </summary>
+		private void MenuItem_FOpen_Click(object sender, EventArgs e)
+		{
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.Filter = "dat(*.dat)|*.dat";
+			openFileDialog.RestoreDirectory = true;
+			if (openFileDialog.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			List<string[]> listFileData = new List<string[]>();
+			StringBuilder stringBuilder = new StringBuilder(16777215);
+			for (int i = -1; i < Protocol.sct_cmd_string_tab.Length / 2; i++)
+			{
+				string section = (i < 0) ? "MODEL" : Protocol.sct_cmd_string_tab[i, 0];
+				string key = (i < 0) ? "Model" : Protocol.sct_cmd_string_tab[i, 1];
+				FormTune.GetPrivateProfileString(section, key, "Err", stringBuilder, 16777215, openFileDialog.FileName);
+				if (stringBuilder.ToString() == "Err")
+				{
+					break;
+				}
+				listFileData.Add(new string[] { section, key, stringBuilder.ToString() });
+			}
+			if (listFileData.Count == Protocol.sct_cmd_string_tab.Length / 2 + 1 && this.OpenDataProcess(listFileData, 0))
+			{
+				this.filePath = openFileDialog.FileName;
+				this.FormControlInit();
+				this.RadioInfobingDing();
+				this.dataGridView_CHDataRefresh();
+				MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[15]);
+			}
+			else
+			{
+				MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[13]);
+			}
+		}
+
+		private void MenuItem_FSave_Click(object sender, EventArgs e)
+		{
+			if (this.filePath == "")
+			{
+				this.MenuItem_FSaveAs_Click(sender, e);
+			}
+			else
+			{
+				this.SaveFile();
+			}
+		}
+
+		private void MenuItem_FSaveAs_Click(object sender, EventArgs e)
+		{
+			SaveFileDialog saveFileDialog = new SaveFileDialog();
+			saveFileDialog.Filter = "dat(*.dat)|*.dat";
+			saveFileDialog.AddExtension = true;
+			saveFileDialog.RestoreDirectory = true;
+			if (saveFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				this.filePath = saveFileDialog.FileName;
+				this.SaveFile();
+			}
+		}
+
+		/// <summary>
+		/// Writes each row that SaveDataProcess builds as one INI entry (section, key, hex bytes)
+		/// into the emptied file.
+		/// </summary>
+		private void SaveFile()
+		{
+			try
+			{
+				File.WriteAllText(this.filePath, "");
+				this.SaveDataProcess();
+				foreach (string[] row in Protocol.AppDataStringBufArray)
+				{
+					FormTune.WritePrivateProfileString(row[0], row[1], row[2], this.filePath);
+				}
+				MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[15]);
+			}
+			catch (Exception)
+			{
+				MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[14]);
+			}
+		}
+
+		private static string ReadSetting(string section, string key, object defaultValue)
+		{
+			StringBuilder value = new StringBuilder(260);
+			FormTune.GetPrivateProfileString(section, key, defaultValue.ToString(), value, 260, Form1.SettingFilePath);
+			return value.ToString();
+		}
+
+		/// <summary>
+		/// Reads the settings file at start; a key it lacks keeps the value above.
+		/// </summary>
+		private static void ReadSettingFileData()
+		{
+			Form1.LanguageFlg = Convert.ToInt32(ReadSetting("Setting", "Language", Form1.LanguageFlg));
+			Form1.MODEL = ReadSetting("Setting", "Model", Form1.MODEL);
+			Form1.MAX_CHANNEL_LIST_CNT = Convert.ToInt32(ReadSetting("Setting", "ChannelCount", Form1.MAX_CHANNEL_LIST_CNT));
+			Form1.HelpFilePathch = ReadSetting("Setting", "HelpFileCH", Form1.HelpFilePathch);
+			Form1.HelpFilePathen = ReadSetting("Setting", "HelpFileEN", Form1.HelpFilePathen);
+			Form1.DisplayFuncFlg = Convert.ToBoolean(ReadSetting("Function", "Display", Form1.DisplayFuncFlg));
+			Form1.QuickCallContacterFuncFlg = Convert.ToBoolean(ReadSetting("Function", "QuickCallContacter", Form1.QuickCallContacterFuncFlg));
+			Form1.MsgFuncFlg = Convert.ToBoolean(ReadSetting("Function", "Msg", Form1.MsgFuncFlg));
+			Form1.MonitorRxOnlyFuncFlg = Convert.ToBoolean(ReadSetting("Function", "MonitorRxOnly", Form1.MonitorRxOnlyFuncFlg));
+			Form1.CheckRxOnlyFuncFlg = Convert.ToBoolean(ReadSetting("Function", "CheckRxOnly", Form1.CheckRxOnlyFuncFlg));
+			Form1.RecordFuncFlg = Convert.ToBoolean(ReadSetting("Function", "Record", Form1.RecordFuncFlg));
+			Form1.KeyBoardFuncFlg = Convert.ToInt32(ReadSetting("Function", "KeyBoard", Form1.KeyBoardFuncFlg));
+			Form1.TxInterruptFuncFlg = Convert.ToBoolean(ReadSetting("Function", "TxInterrupt", Form1.TxInterruptFuncFlg));
+		}
+
+		/// <summary>
+		/// Keeps the language and the model, with its channel count, for the next start.
+		/// </summary>
+		private void WriteSettingFileData()
+		{
+			FormTune.WritePrivateProfileString("Setting", "Language", Form1.LanguageFlg.ToString(), Form1.SettingFilePath);
+			FormTune.WritePrivateProfileString("Setting", "Model", Form1.MODEL, Form1.SettingFilePath);
+			FormTune.WritePrivateProfileString("Setting", "ChannelCount", Form1.MAX_CHANNEL_LIST_CNT.ToString(), Form1.SettingFilePath);
+		}
+
 		/// <summary>
 		/// Assembles four bytes little-endian, with freq[0] lowest, and divides by 1,000,000. For
 		/// example, 0x004C4B40 is 5,000,000 and gives 5. The array needs at least four elements.

@@ -12,6 +12,20 @@ namespace WelnoTix
 	public partial class Form1 : Form
 	{
 		/// <summary>
+		/// Sets the counts that the general block carries to the sizes of the lists, so a reader
+		/// takes back exactly the records that were written.
+		/// </summary>
+		private void CaculateGroupInfoData()
+		{
+			GeneralSetInfoData.Emergencycnt = this.dataApp.DigitalEmergencySysBaseInfo.EmergencySysList.Count;
+			GeneralSetInfoData.Contactcnt = this.dataApp.ContactsList.Count;
+			GeneralSetInfoData.RxGroupcnt = this.dataApp.RxGroupList.Count;
+			GeneralSetInfoData.ScanListcnt = this.dataApp.ScanList.Count;
+			GeneralSetInfoData.CHcnt = this.dataApp.ChList.Length;
+			GeneralSetInfoData.Zonecnt = this.dataApp.ZoneList.Count;
+		}
+
+		/// <summary>
 		/// Builds the eleven write blocks in a fixed order: device info, general settings,
 		/// emergency, contacts, receive groups, scan lists, DTMF, channels, zones, menu and
 		/// messages. Each block adds one byte array to AppDataByteBufArray and one three-string row
@@ -65,13 +79,13 @@ namespace WelnoTix
 			// %100 so each part fits one BCD byte; for example, 45 is written as 0x45.
 			bytes = new byte[]
 			{
-				(byte)this.Decimal2BCD(DateTime.Now.Year / 100),
-				(byte)this.Decimal2BCD(DateTime.Now.Year % 100),
-				(byte)this.Decimal2BCD(DateTime.Now.Month),
-				(byte)this.Decimal2BCD(DateTime.Now.Day),
-				(byte)this.Decimal2BCD(DateTime.Now.Hour),
-				(byte)this.Decimal2BCD(DateTime.Now.Minute),
-				(byte)this.Decimal2BCD(DateTime.Now.Second),
+				(byte)Form1.Decimal2BCD(DateTime.Now.Year / 100),
+				(byte)Form1.Decimal2BCD(DateTime.Now.Year % 100),
+				(byte)Form1.Decimal2BCD(DateTime.Now.Month),
+				(byte)Form1.Decimal2BCD(DateTime.Now.Day),
+				(byte)Form1.Decimal2BCD(DateTime.Now.Hour),
+				(byte)Form1.Decimal2BCD(DateTime.Now.Minute),
+				(byte)Form1.Decimal2BCD(DateTime.Now.Second),
 				0
 			};
 			infoBytes.AddRange(bytes);
@@ -144,18 +158,18 @@ namespace WelnoTix
 					index++;
 				}
 			}
-			// Four 16-bit values, each written low byte first, close the info block. Their byte
-			// values depend entirely on DecToHex.
-			int limit = this.DecToHex(136);
+			// Four 16-bit values, each written low byte first, close the info block: the band
+			// limits in MHz, their decimal digits as BCD (136 gives 0x0136).
+			int limit = Form1.Decimal2BCD(136);
 			infoBytes.Add((byte)limit);
 			infoBytes.Add((byte)(limit >> 8));
-			limit = this.DecToHex(174);
+			limit = Form1.Decimal2BCD(174);
 			infoBytes.Add((byte)limit);
 			infoBytes.Add((byte)(limit >> 8));
-			limit = this.DecToHex(400);
+			limit = Form1.Decimal2BCD(400);
 			infoBytes.Add((byte)limit);
 			infoBytes.Add((byte)(limit >> 8));
-			limit = this.DecToHex(470);
+			limit = Form1.Decimal2BCD(470);
 			infoBytes.Add((byte)limit);
 			infoBytes.Add((byte)(limit >> 8));
 			index = 0;
@@ -202,7 +216,7 @@ namespace WelnoTix
 			// The radio ID is converted to BCD and written high byte first. The counts and channel
 			// indexes in this block are written low byte first, so the order here is deliberately
 			// the opposite.
-			bcdId = this.Decimal2BCD(this.dataApp.GeneralSetInfo.RadioID);
+			bcdId = Form1.Decimal2BCD(this.dataApp.GeneralSetInfo.RadioID);
 			generalBytes.Add((byte)(bcdId >> 24));
 			generalBytes.Add((byte)(bcdId >> 16));
 			generalBytes.Add((byte)(bcdId >> 8));
@@ -251,7 +265,7 @@ namespace WelnoTix
 			bits |= this.dataApp.GeneralSetInfo.RecordEn;
 			generalBytes.Add(bits);
 			// Current_ZoneIdx is cast to a single byte, so only indexes 0 to 255 survive.
-			generalBytes.Add((byte)this.Current_ZoneIdx);
+			generalBytes.Add((byte)Form1.Current_ZoneIdx);
 			generalBytes.Add((byte)this.dataApp.GeneralSetInfo.MainCH);
 			generalBytes.Add((byte)(this.dataApp.GeneralSetInfo.MainCH >> 8));
 			bits = 0;
@@ -276,20 +290,20 @@ namespace WelnoTix
 			generalBytes.Add(this.dataApp.FunctionKeyInfo.SideButton4Short);
 			generalBytes.Add(this.dataApp.FunctionKeyInfo.SideButton4Long);
 			// Seven 16-bit counts follow, each written low byte first.
-			generalBytes.Add((byte)this.GeneralSetInfoData.Emergencycnt);
-			generalBytes.Add((byte)(this.GeneralSetInfoData.Emergencycnt >> 8));
-			generalBytes.Add((byte)this.GeneralSetInfoData.Contactcnt);
-			generalBytes.Add((byte)(this.GeneralSetInfoData.Contactcnt >> 8));
-			generalBytes.Add((byte)this.GeneralSetInfoData.RxGroupcnt);
-			generalBytes.Add((byte)(this.GeneralSetInfoData.RxGroupcnt >> 8));
-			generalBytes.Add((byte)this.GeneralSetInfoData.ScanListcnt);
-			generalBytes.Add((byte)(this.GeneralSetInfoData.ScanListcnt >> 8));
-			generalBytes.Add((byte)this.GeneralSetInfoData.DTMFEncodecnt);
-			generalBytes.Add((byte)(this.GeneralSetInfoData.DTMFEncodecnt >> 8));
-			generalBytes.Add((byte)this.GeneralSetInfoData.CHcnt);
-			generalBytes.Add((byte)(this.GeneralSetInfoData.CHcnt >> 8));
-			generalBytes.Add((byte)this.GeneralSetInfoData.Zonecnt);
-			generalBytes.Add((byte)(this.GeneralSetInfoData.Zonecnt >> 8));
+			generalBytes.Add((byte)GeneralSetInfoData.Emergencycnt);
+			generalBytes.Add((byte)(GeneralSetInfoData.Emergencycnt >> 8));
+			generalBytes.Add((byte)GeneralSetInfoData.Contactcnt);
+			generalBytes.Add((byte)(GeneralSetInfoData.Contactcnt >> 8));
+			generalBytes.Add((byte)GeneralSetInfoData.RxGroupcnt);
+			generalBytes.Add((byte)(GeneralSetInfoData.RxGroupcnt >> 8));
+			generalBytes.Add((byte)GeneralSetInfoData.ScanListcnt);
+			generalBytes.Add((byte)(GeneralSetInfoData.ScanListcnt >> 8));
+			generalBytes.Add((byte)GeneralSetInfoData.DTMFEncodecnt);
+			generalBytes.Add((byte)(GeneralSetInfoData.DTMFEncodecnt >> 8));
+			generalBytes.Add((byte)GeneralSetInfoData.CHcnt);
+			generalBytes.Add((byte)(GeneralSetInfoData.CHcnt >> 8));
+			generalBytes.Add((byte)GeneralSetInfoData.Zonecnt);
+			generalBytes.Add((byte)(GeneralSetInfoData.Zonecnt >> 8));
 			index = 0;
 			// Each one-key entry takes four bytes: call mode in the high nibble with call type in
 			// the low bits, then the contact index low byte first, then the message index.
@@ -396,7 +410,7 @@ namespace WelnoTix
 				}
 				contactBytes.Add(this.dataApp.ContactsList[index].Type);
 				bcdId = 0;
-				bcdId = this.Decimal2BCD(this.dataApp.ContactsList[index].Id);
+				bcdId = Form1.Decimal2BCD(this.dataApp.ContactsList[index].Id);
 				contactBytes.Add((byte)(bcdId >> 24));
 				contactBytes.Add((byte)(bcdId >> 16));
 				contactBytes.Add((byte)(bcdId >> 8));
@@ -690,7 +704,7 @@ namespace WelnoTix
 				channelBytes.Add(this.dataApp.ChList[index].EmergencySys);
 				bits = 0;
 				// When MsgFuncFlg is false, bit 7 is forced on and MessageFormat is ignored.
-				if (!this.MsgFuncFlg)
+				if (!Form1.MsgFuncFlg)
 				{
 					bits |= 128;
 				}

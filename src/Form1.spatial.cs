@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace WelnoTix
@@ -22,6 +23,31 @@ namespace WelnoTix
             ttmp = (double)tmp;
 
             return (ttmp / 10.0).ToString("F1");
+        }
+        /// <summary>
+        /// The inverse of caculateCTCSS and caculateCDCSS: element 0 is the high byte (bit 7 for
+        /// DCS, bits 7 and 6 for inverted DCS, then the high digits), element 1 the low BCD
+        /// digits. "88.5" gives 08 85, "D754I" gives C7 54; none or any other text gives FF FF.
+        /// </summary>
+        private byte[] CaculateSubData(string code)
+        {
+            int value;
+            int flags = 0;
+            decimal tone;
+            if (code.Length >= 5 && code[0] == 'D' && int.TryParse(code.Substring(1, 3), out value))
+            {
+                flags = (code[4] == 'I') ? 0xc0 : 0x80;
+            }
+            else if (decimal.TryParse(code, NumberStyles.Float, CultureInfo.InvariantCulture, out tone))
+            {
+                value = (int)(tone * 10);
+            }
+            else
+            {
+                return new byte[] { 0xff, 0xff };
+            }
+            int bcd = Decimal2BCD(value);
+            return new byte[] { (byte)(flags | (bcd >> 8)), (byte)bcd };
         }
         private SUBAUDIO_TYPE getTypeOfSubaudio(byte dat)
         {

@@ -12,9 +12,9 @@ namespace WelnoTix
     {
 
         [DllImport("kernel32")]
-        private static extern int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath);
+        internal static extern int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath);
         [DllImport("kernel32")]
-        private static extern bool WritePrivateProfileString(string section, string key, string val, string filePath);
+        internal static extern bool WritePrivateProfileString(string section, string key, string val, string filePath);
 
         #region 打开保存菜单
         private void MenuItem_FOpen_Click(object sender, EventArgs e)

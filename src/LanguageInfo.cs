@@ -17,7 +17,8 @@ namespace WelnoTix
             "请检查DFU是否被占用或者未连接！",        // 10 no radio found
             "所有数据将被清除，是否继续？",           // 11 New
             "警告",                                   // 12 caption of 11
-            "", "",                                   // 13-14
+            "打开文件失败！",                         // 13 Open
+            "保存文件失败！",                         // 14 Save
             "操作成功！",                             // 15
             "通讯失败！",                             // 16
             "成员数不能超过",                         // 17 followed by the limit
@@ -49,7 +50,8 @@ namespace WelnoTix
             "Please check that the DFU device is connected and not in use!",
             "All data will be cleared. Continue?",
             "Warning",
-            "", "",
+            "The file could not be opened!",
+            "The file could not be saved!",
             "Operation succeeded!",
             "Communication failed!",
             "The number of members cannot exceed ",

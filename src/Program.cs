@@ -10,9 +10,11 @@ namespace WelnoTix
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            // "tune" starts the tuning program.
+            // "tune" starts the tuning program, anything else the main window.
             if (args.Length > 0 && args[0] == "tune")
                 Application.Run(new FormTune());
+            else
+                Application.Run(new Form1());
         }
     }
 }
