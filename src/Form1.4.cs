@@ -867,8 +867,9 @@ namespace WelnoTix
                         tmpDataApplicationInfo.FunctionKeyInfo.OneKeyFunckeyList[j].ContactIdx = 0;
                 }
                 // If the file's model differs from the current one, the user is asked before
-                // switching. Declining returns false before anything is copied into dataApp.
-                if (MODEL != NewMODEL)
+                // switching (M51 and M51i are one model). Declining returns false before anything
+                // is copied into dataApp.
+                if (!NewMODEL.Contains(MODEL))
                 {
                     if (MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[33] + NewMODEL, LanguageInfo.MARKEDWORDS_TABLE[20], MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                     {

@@ -345,10 +345,10 @@ namespace WelnoTix
 
 		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			// Settings must be saved before the exit calls, because Environment.Exit ends the
-			// process and nothing after it runs.
+			// Settings must be saved before the exit call, because Environment.Exit ends the
+			// process and nothing after it runs. (Application.Exit here would raise FormClosing
+			// again, without end under Mono.)
 			this.WriteSettingFileData();
-			Application.Exit();
 			Environment.Exit(0);
 			base.Dispose();
 		}
