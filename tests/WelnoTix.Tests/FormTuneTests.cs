@@ -6,65 +6,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using WelnoTix;
 using Xunit;
+using static WelnoTix.Tests.FormDriver;
 
 namespace WelnoTix.Tests
 {
     public class FormTuneTests
     {
-        private static T Get<T>(FormTune form, string field)
-        {
-            return (T)typeof(FormTune).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Click(FormTune form, string handler, EventArgs e = null)
-        {
-            typeof(FormTune).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e ?? EventArgs.Empty });
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c))
-                    yield return d;
-            }
-        }
-
-        // Answers, in order, the modal windows that the next call opens, from a timer that ticks
-        // in their message loops.
-        private static void Answer(params Action<Form>[] answers)
-        {
-            var left = new Queue<Action<Form>>(answers);
-            Form answered = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (top == null || top == answered)
-                    return;
-                answered = top;
-                left.Dequeue()(top);
-                if (left.Count == 0)
-                    timer.Dispose();
-            };
-            timer.Start();
-        }
-
-        private static Action<Form> FileName(string path)
-        {
-            return f =>
-            {
-                All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                f.AcceptButton.PerformClick();
-            };
-        }
-
-        private static Action<Form> Press(DialogResult result)
-        {
-            return f => f.DialogResult = result;
-        }
-
         [Fact]
         public void SaveNewOpenKeepsAValueOfEachRecord()
         {

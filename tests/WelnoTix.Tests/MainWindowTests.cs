@@ -1,0 +1,148 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using WelnoTix;
+using Xunit;
+using static WelnoTix.Tests.FormDriver;
+
+namespace WelnoTix.Tests
+{
+    public class MainWindowTests
+    {
+        // Each test starts in Chinese with the default model, in zone 1, with its own settings file.
+        public MainWindowTests()
+        {
+            Form1.LanguageFlg = 0;
+            Form1.MODEL = Form1.MODELLIST[0];
+            Form1.MAX_CHANNEL_LIST_CNT = 64;
+            typeof(Form1).GetField("Current_ZoneIdx", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);
+            string settings = Path.Combine(Path.GetTempPath(), "settings-" + Guid.NewGuid().ToString("N") + ".ini");
+            typeof(Form1).GetField("SettingFilePath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, settings);
+        }
+
+        [Fact]
+        public void NewAnsweredNoKeepsTheDataAndYesBringsTheDefaultsBack()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                var data = Get<DataApplicationInfo>(form, "dataApp");
+                data.ChList[0].ChAlias = "Base";
+                Answer(Press(DialogResult.No));
+                Click(form, "tsBtn_New_Click");
+                Assert.Same(data, Get<DataApplicationInfo>(form, "dataApp"));
+                Answer(Press(DialogResult.Yes));
+                Click(form, "MenuItem_FNew_Click");
+                Assert.Equal("Channel1", Get<DataApplicationInfo>(form, "dataApp").ChList[0].ChAlias);
+                Assert.Equal("Channel1", Get<DataGridView>(form, "dataGridView_CH").Rows[0].Cells[1].Value);
+            }
+        }
+
+        [Fact]
+        public void SaveAsThenOpenBringsBackTheChangedValues()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "data-" + Guid.NewGuid().ToString("N") + ".dat");
+            using (var form = new Form1())
+            {
+                form.Show();
+                var data = Get<DataApplicationInfo>(form, "dataApp");
+                data.ChList[2].ChAlias = "Repeater";
+                data.ChList[2].RxFreq = 438.5m;
+                data.ChList[2].RxSubaudioCode = "88.5";
+                data.ChList[2].TxSubaudioCode = "D754I";
+                data.ContactsList[0].Id = 1234;
+                var zoneName = Get<TextBox>(form, "textBox_ZoneName");
+                zoneName.Text = "Home";
+                Click(form, "textBox_ZoneName_Leave");
+                Answer(FileName(path), Press(DialogResult.OK));
+                Click(form, "MenuItem_FSaveAs_Click");
+                Answer(Press(DialogResult.Yes));
+                Click(form, "MenuItem_FNew_Click");
+                Assert.Equal("Zone1", zoneName.Text);
+
+                Answer(FileName(path), Press(DialogResult.OK));
+                Click(form, "MenuItem_FOpen_Click");
+                data = Get<DataApplicationInfo>(form, "dataApp");
+                Assert.Equal("Repeater", data.ChList[2].ChAlias);
+                Assert.Equal(438.5m, data.ChList[2].RxFreq);
+                Assert.Equal("88.5", data.ChList[2].RxSubaudioCode);
+                Assert.Equal("D754I", data.ChList[2].TxSubaudioCode);
+                Assert.Equal(1234, data.ContactsList[0].Id);
+                Assert.Equal("Home", zoneName.Text);
+                Assert.Equal("Repeater", Get<DataGridView>(form, "dataGridView_CH").Rows[2].Cells[1].Value);
+            }
+        }
+
+        [Fact]
+        public void ZoneRenameAndMemberEditFollowTheRules()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                var data = Get<DataApplicationInfo>(form, "dataApp");
+                var name = Get<TextBox>(form, "textBox_ZoneName");
+                var members = Get<DataGridView>(form, "dataGridView_Zone_ChMember");
+                Get<ComboBox>(form, "comboBox_ZoneNum").SelectedIndex = 1;
+                Assert.Equal("Zone2", name.Text);
+                name.Text = "Zone1";
+                Answer(Press(DialogResult.OK));
+                Click(form, "textBox_ZoneName_Leave");
+                Assert.Equal("Zone2", name.Text);
+                Assert.Equal("Zone2", data.ZoneList[1].ZoneAlias);
+
+                // Past the channel count, already in the zone, an unused channel.
+                data.ChList[40].ChType = 3;
+                foreach (string refused in new[] { "65", "18", "41" })
+                {
+                    members.Rows[0].Cells[1].Value = refused;
+                    Click(form, "dataGridView_Zone_ChMember_CellEndEdit", new DataGridViewCellEventArgs(1, 0));
+                    Assert.Equal(16, data.ZoneList[1].ChInfo[0]);
+                    Assert.Equal(17, members.Rows[0].Cells[1].Value);
+                }
+                members.Rows[0].Cells[1].Value = "5";
+                Click(form, "dataGridView_Zone_ChMember_CellEndEdit", new DataGridViewCellEventArgs(1, 0));
+                Assert.Equal(4, data.ZoneList[1].ChInfo[0]);
+                Assert.Equal("Channel5", members.Rows[0].Cells[2].Value);
+            }
+        }
+
+        [Fact]
+        public void LanguageSwitchChangesMenusGridAndMessages()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                var grid = Get<DataGridView>(form, "dataGridView_CH");
+                Click(form, "英文EnglishToolStripMenuItem_Click");
+                Assert.Equal("File(&F)", Get<ToolStripMenuItem>(form, "MenuItem_File").Text);
+                Assert.Equal("Zone Name", Get<Label>(form, "label_ZoneName").Text);
+                Assert.Equal("Scan List", Get<DataGridViewComboBoxColumn>(form, "Column_CH_ScanList").HeaderText);
+                Assert.Equal("None", grid.Rows[0].Cells[9].Value);
+                Assert.Same(LanguageInfo.EN_MARKEDWORDS_TABLE, LanguageInfo.MARKEDWORDS_TABLE);
+                Click(form, "中文ToolStripMenuItem_Click");
+                Assert.Equal("文件(&F)", Get<ToolStripMenuItem>(form, "MenuItem_File").Text);
+                Assert.Equal("无", grid.Rows[0].Cells[9].Value);
+                Assert.Same(LanguageInfo.CH_MARKEDWORDS_TABLE, LanguageInfo.MARKEDWORDS_TABLE);
+            }
+        }
+
+        [Fact]
+        public void SettingsWrittenAtClosingAreReadAtTheNextStart()
+        {
+            using (var form = new Form1())
+            {
+                Click(form, "英文EnglishToolStripMenuItem_Click");
+                typeof(Form1).GetMethod("WriteSettingFileData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+            }
+            Form1.LanguageFlg = 0;
+            using (var form = new Form1())
+            {
+                Assert.Equal(1, Form1.LanguageFlg);
+                Assert.Equal("File(&F)", Get<ToolStripMenuItem>(form, "MenuItem_File").Text);
+                Assert.Same(LanguageInfo.EN_MARKEDWORDS_TABLE, LanguageInfo.MARKEDWORDS_TABLE);
+            }
+            LanguageInfo.MARKEDWORDS_TABLE = LanguageInfo.CH_MARKEDWORDS_TABLE;
+        }
+    }
+}
