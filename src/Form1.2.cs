@@ -329,8 +329,7 @@ namespace WelnoTix
             // setting of 2 gives 3 << 3 = 0x18.
             tshort |= (byte)((this.dataApp.GeneralSetInfo.VoxSensitivity + 1) << 3);
 
-            // Bit 2 is always left clear.
-            tshort |= 0;
+            tshort |= (byte)(this.dataApp.GeneralSetInfo.RadioDisabled << 2);
             tshort |= (byte)(this.dataApp.GeneralSetInfo.WorkInMainCH << 1);
             tshort |= this.dataApp.GeneralSetInfo.Companding;
             strTmp1.Add(tshort);

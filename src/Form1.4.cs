@@ -469,6 +469,7 @@ namespace WelnoTix
                                 tmpDataApplicationInfo.GeneralSetInfo.MenuItem_PowerUpPWDEn = (arraystr[DATAHEADOFFSET + tmpOffset++]);
                                 tmpDataApplicationInfo.GeneralSetInfo.MenuItem_LanguageSelect = (arraystr[DATAHEADOFFSET + tmpOffset++]);
                                 tmpDataApplicationInfo.GeneralSetInfo.MenuItem_KeypadDisable = (arraystr[DATAHEADOFFSET + tmpOffset++]);
+                                tmpDataApplicationInfo.GeneralSetInfo.MenuItem_MenuHangTime = (arraystr[DATAHEADOFFSET + tmpOffset++]);
 
                                 // The next four bytes are menu-enable bitfields. The ++ on the
                                 // last field of each byte moves to the next byte, so the ++ must

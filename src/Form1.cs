@@ -273,7 +273,7 @@ namespace WelnoTix
 			// Addition binds tighter than the shift, so the value is (VoxSensitivity + 1) << 3. A
 			// sensitivity of 2 gives 3 << 3 = 0x18.
 			bits |= (byte)(this.dataApp.GeneralSetInfo.VoxSensitivity + 1 << 3);
-			bits |= (byte)(0 << 6);
+			bits |= (byte)(this.dataApp.GeneralSetInfo.RadioDisabled << 2);
 			bits |= (byte)(this.dataApp.GeneralSetInfo.WorkInMainCH << 1);
 			bits |= this.dataApp.GeneralSetInfo.Companding;
 			generalBytes.Add(bits);

@@ -52,6 +52,8 @@ namespace WelnoTix.Tests
                 data.ChList[2].RxSubaudioCode = "88.5";
                 data.ChList[2].TxSubaudioCode = "D754I";
                 data.ContactsList[0].Id = 1234;
+                data.GeneralSetInfo.RadioDisabled = 1;
+                data.GeneralSetInfo.MenuItem_MenuHangTime = 0;
                 var zoneName = Get<TextBox>(form, "textBox_ZoneName");
                 zoneName.Text = "Home";
                 Click(form, "textBox_ZoneName_Leave");
@@ -69,6 +71,9 @@ namespace WelnoTix.Tests
                 Assert.Equal("88.5", data.ChList[2].RxSubaudioCode);
                 Assert.Equal("D754I", data.ChList[2].TxSubaudioCode);
                 Assert.Equal(1234, data.ContactsList[0].Id);
+                Assert.Equal(1, data.GeneralSetInfo.RadioDisabled);
+                Assert.Equal(0, data.GeneralSetInfo.MenuItem_MenuHangTime);
+                Assert.Equal(1, data.GeneralSetInfo.MenuItem_CallAlert);
                 Assert.Equal("Home", zoneName.Text);
                 Assert.Equal("Repeater", Get<DataGridView>(form, "dataGridView_CH").Rows[2].Cells[1].Value);
             }
