@@ -607,31 +607,36 @@ namespace WelnoTix
             for (int i = 0; i < bufOneKeyFunckeyInfoList.Length; i++)
             {
                 dataGridView_QuicklyCallSetting.Rows.Add(1);
+                // 数据库中数据限制: a stale contact index goes back to 0 before it picks the lists below.
+                if (bufOneKeyFunckeyInfoList[i].ContactIdx >= ContactItems.Count)
+                {
+                    bufOneKeyFunckeyInfoList[i].ContactIdx = 0;
+                }
                 // 根据数据的不同，把相应的栏设置为不能用（变为灰色）
                 if (bufOneKeyFunckeyInfoList[i].CallMode == (byte)OneKeyCallMode.NONE)
                 {
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallList];
                     // 清单设置
-                    cbb.DataSource = ContactItems;
+                    cbb.Items.Clear(); cbb.Items.AddRange(ContactItems.ToArray());
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallType];
                     // 选择清单设置
                     if (dataApp.ContactsList[bufOneKeyFunckeyInfoList[i].ContactIdx].Type == (byte)Btm_Atm.Ind)  // 20170418
                     {
-                        cbb.DataSource = CallTypeItems1_Ind;
+                        cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_Ind);
                     }
                     else if (dataApp.ContactsList[bufOneKeyFunckeyInfoList[i].ContactIdx].Type == (byte)Btm_Atm.All)  // 20170418
                     {
-                        cbb.DataSource = CallTypeItems1_All;
+                        cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_All);
                     }
                     else
                     {
-                        cbb.DataSource = CallTypeItems1_Grp;
+                        cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_Grp);
                     }
 
                     // 短信设置
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.QuicklyText];
                     // 快拨短信
-                    cbb.DataSource = MsgItems;
+                    cbb.Items.Clear(); cbb.Items.AddRange(MsgItems);
                     DisableStateCellSet(dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallList]);
                     DisableStateCellSet(dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallType]);
                     DisableStateCellSet(dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.QuicklyText]);
@@ -640,26 +645,26 @@ namespace WelnoTix
                 {
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallList];
                     // 清单设置
-                    cbb.DataSource = ContactItems;
+                    cbb.Items.Clear(); cbb.Items.AddRange(ContactItems.ToArray());
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallType];
                     // 选择清单设置
                     if (dataApp.ContactsList[bufOneKeyFunckeyInfoList[i].ContactIdx].Type == (byte)Btm_Atm.Ind)  // 20170418
                     {
-                        cbb.DataSource = CallTypeItems1_Ind;
+                        cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_Ind);
                     }
                     else if (dataApp.ContactsList[bufOneKeyFunckeyInfoList[i].ContactIdx].Type == (byte)Btm_Atm.All)  // 20170418
                     {
-                        cbb.DataSource = CallTypeItems1_All;
+                        cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_All);
                     }
                     else
                     {
-                        cbb.DataSource = CallTypeItems1_Grp;
+                        cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_Grp);
                     }
 
                     // 短信设置
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.QuicklyText];
                     // 快拨短信
-                    cbb.DataSource = MsgItems;
+                    cbb.Items.Clear(); cbb.Items.AddRange(MsgItems);
                     DisableStateCellSet(dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.QuicklyText]);
                 }
                 else if (bufOneKeyFunckeyInfoList[i].CallMode == (byte)OneKeyCallMode.ANALOG)
@@ -667,12 +672,12 @@ namespace WelnoTix
                     DisableStateCellSet(dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallList]);
                     // 20170622（3） 下拉框没有DATA造成的不能入画问题
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallList];
-                    cbb.DataSource = ContactItems;
+                    cbb.Items.Clear(); cbb.Items.AddRange(ContactItems.ToArray());
 
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallType];
-                    cbb.DataSource = CallTypeItems2;
+                    cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems2);
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.QuicklyText];
-                    cbb.DataSource = EncodeItems;
+                    cbb.Items.Clear(); cbb.Items.AddRange(EncodeItems.ToArray());
                 }
             }
 
@@ -685,11 +690,6 @@ namespace WelnoTix
                 dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallMode].Value = Column_QCS_CallMode.Items[bufOneKeyFunckeyInfoList[i].CallMode];
 
                 cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallList];
-                // 数据库中数据限制
-                if (bufOneKeyFunckeyInfoList[i].ContactIdx >= cbb.Items.Count)
-                {
-                    bufOneKeyFunckeyInfoList[i].ContactIdx = 0;
-                }
                 dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallList].Value = cbb.Items[bufOneKeyFunckeyInfoList[i].ContactIdx];
                 cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallType];
                 string tmp = "";
@@ -731,7 +731,7 @@ namespace WelnoTix
                 {
 					EnableStateCellSet(dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.QuicklyText]);
 
-					cbb.DataSource = MessageItems;
+					cbb.Items.Clear(); cbb.Items.AddRange(MessageItems.ToArray());
                 }
 
 
@@ -892,7 +892,7 @@ namespace WelnoTix
                         cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[r].Cells[(byte)OneKeyColumn.CallList];
                         // Switching to digital resets the row to the first contact and first call
                         // type. The call type list is then chosen from that contact's type.
-                        cbb.DataSource = ContactItems;
+                        cbb.Items.Clear(); cbb.Items.AddRange(ContactItems.ToArray());
                         cbb.Value = cbb.Items[(byte)0];
                         bufOneKeyFunckeyInfoList[r].ContactIdx = (UInt16)0;
 
@@ -900,15 +900,15 @@ namespace WelnoTix
                         cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[r].Cells[(byte)OneKeyColumn.CallType];
                         if (dataApp.ContactsList[bufOneKeyFunckeyInfoList[r].ContactIdx].Type == (byte)Btm_Atm.Ind)  // 20170418 add!!!
                         {
-                            cbb.DataSource = CallTypeItems1_Ind;
+                            cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_Ind);
                         }
                         else if (dataApp.ContactsList[bufOneKeyFunckeyInfoList[r].ContactIdx].Type == (byte)Btm_Atm.All)  // 20170418 add!!!
                         {
-                            cbb.DataSource = CallTypeItems1_All;
+                            cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_All);
                         }
                         else  // 20170418 add!!!
                         {
-                            cbb.DataSource = CallTypeItems1_Grp;
+                            cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_Grp);
                         }
                         cbb.Value = cbb.Items[0];
                         bufOneKeyFunckeyInfoList[r].CallType = (byte)0;
@@ -934,7 +934,7 @@ namespace WelnoTix
 
                         // CallType表示
                         cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[r].Cells[(byte)OneKeyColumn.CallType];
-                        cbb.DataSource = CallTypeItems2;
+                        cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems2);
                         cbb.Value = cbb.Items[(byte)0];
                         bufOneKeyFunckeyInfoList[r].CallType = (byte)0;
 
@@ -942,7 +942,7 @@ namespace WelnoTix
 
                         // Quickly Text
                         cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[r].Cells[(byte)OneKeyColumn.QuicklyText];
-                        cbb.DataSource = EncodeItems;
+                        cbb.Items.Clear(); cbb.Items.AddRange(EncodeItems.ToArray());
                         cbb.Value = cbb.Items[(byte)0];
                         // MsgIdx records the slot number of the first listed encode, not position
                         // 0.
@@ -967,15 +967,15 @@ namespace WelnoTix
                         // UI-Contact联动(本来只有在Encode时才应响应改变,Desgin上要保持所有呼叫类型的联动)
                         if (dataApp.ContactsList[(byte)cbb.Items.IndexOf(dataGridView_QuicklyCallSetting.Rows[r].Cells[c].Value)].Type == (byte)Btm_Atm.Ind)
                         {
-                            cbb1.DataSource = CallTypeItems1_Ind;
+                            cbb1.Items.Clear(); cbb1.Items.AddRange(CallTypeItems1_Ind);
                         }
                         else if (dataApp.ContactsList[(byte)cbb.Items.IndexOf(dataGridView_QuicklyCallSetting.Rows[r].Cells[c].Value)].Type == (byte)Btm_Atm.All)  // 20170418
                         {
-                            cbb1.DataSource = CallTypeItems1_All;
+                            cbb1.Items.Clear(); cbb1.Items.AddRange(CallTypeItems1_All);
                         }
                         else  // 20170418
                         {
-                            cbb1.DataSource = CallTypeItems1_Grp;
+                            cbb1.Items.Clear(); cbb1.Items.AddRange(CallTypeItems1_Grp);
                         }
 
                         if (!cbb1.Items.Contains(dataGridView_QuicklyCallSetting.Rows[r].Cells[3].Value))
@@ -1007,7 +1007,7 @@ namespace WelnoTix
                         {
                             EnableStateCellSet(dataGridView_QuicklyCallSetting.Rows[r].Cells[(byte)OneKeyColumn.QuicklyText]);
                             cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[r].Cells[(byte)OneKeyColumn.QuicklyText];
-                            cbb.DataSource = MessageItems;
+                            cbb.Items.Clear(); cbb.Items.AddRange(MessageItems.ToArray());
                             cbb.Value = cbb.Items[(byte)0];
                             bufOneKeyFunckeyInfoList[r].MsgIdx = (byte)0;
                             dataGridView_QuicklyCallSetting.Rows[r].Cells[(byte)OneKeyColumn.QuicklyText].Value = cbb.Items[(byte)0];
@@ -1059,17 +1059,16 @@ namespace WelnoTix
             String help_path = "";
 			if (Form1.LanguageFlg == (byte)LanguageKind.China)
 			{
-                // Help file path and topic name are chosen by language. Each topic is a page
-                // inside that language's help file.
+                // The help file is chosen by language.
                 help_path = Application.StartupPath + "/" + Form1.HelpFilePathch;
 				// 打开帮助文件
-				Help.ShowHelp(this, help_path, HelpNavigator.Topic, "编辑\\可编程按键.htm");
+				Help.ShowHelp(this, help_path);
 			}
 			else
 			{
                 help_path = Application.StartupPath + "/" + Form1.HelpFilePathen;
 				// 打开帮助文件
-				Help.ShowHelp(this, help_path, HelpNavigator.Topic, "Edit\\Buttons Definitions.htm");
+				Help.ShowHelp(this, help_path);
 			}
         }
 

@@ -567,12 +567,12 @@ namespace WelnoTix
             {
                 //中文打开帮助文件
                 dosPath = Application.StartupPath + "/" + Form1.HelpFilePathch;
-                Help.ShowHelp(this, dosPath, HelpNavigator.Topic, "编辑\\数字联系人.htm");
+                Help.ShowHelp(this, dosPath);
             }
             else
             {
                 dosPath = Application.StartupPath +"/" + Form1.HelpFilePathen;
-                Help.ShowHelp(this, dosPath, HelpNavigator.Topic, "Edit\\Digital Contact.htm");
+                Help.ShowHelp(this, dosPath);
             }
         }
     }

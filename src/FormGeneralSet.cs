@@ -430,17 +430,17 @@ namespace WelnoTix
         {
             string Path = "";
 
-            // LanguageFlg 0 picks the Chinese help file and topic; any other value picks the
-            // English ones.
+            // LanguageFlg 0 picks the Chinese help file; any other value picks the
+            // English one.
             if (Form1.LanguageFlg ==0)   //简体中文
             {
                 Path = System.Windows.Forms.Application.StartupPath + "/" + Form1.HelpFilePathch;
-                Help.ShowHelp(this, Path, HelpNavigator.Topic, "编辑\\总体设置.htm");
+                Help.ShowHelp(this, Path);
             }
             else //英文
             {
                 Path = System.Windows.Forms.Application.StartupPath + "/" + Form1.HelpFilePathen;
-                Help.ShowHelp(this, Path, HelpNavigator.Topic, "Edit\\General Setting.htm");
+                Help.ShowHelp(this, Path);
             }
         }
 

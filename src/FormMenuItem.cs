@@ -272,14 +272,14 @@ namespace WelnoTix
             if (Form1.LanguageFlg == 0x00)
             {
                 // The help file is resolved from the program's startup folder, and each language
-                // has its own file and topic.
+                // has its own file.
                 helpFile = System.Windows.Forms.Application.StartupPath + "/" + Form1.HelpFilePathch;
-                Help.ShowHelp(this, helpFile, HelpNavigator.Topic, "编辑\\菜单选项.htm");
+                Help.ShowHelp(this, helpFile);
             }
             else
             {
                 helpFile = System.Windows.Forms.Application.StartupPath + "/" + Form1.HelpFilePathen;
-                Help.ShowHelp(this, helpFile, HelpNavigator.Topic, "Edit\\Text Message.htm");
+                Help.ShowHelp(this, helpFile);
             } 
         }        
         

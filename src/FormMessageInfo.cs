@@ -228,17 +228,17 @@ namespace WelnoTix
         private void button_Help_Click(object sender, System.EventArgs e)
         {
             string filepath = "";
-            // LanguageFlg 0 opens HelpFilePathch with a Chinese topic path. Any other value uses
+            // LanguageFlg 0 opens HelpFilePathch. Any other value uses
             // HelpFilePathen.
             if (Form1.LanguageFlg == 0)
             {
                 filepath = System.Windows.Forms.Application.StartupPath + "/" + Form1.HelpFilePathch;
-                Help.ShowHelp(this, filepath, HelpNavigator.Topic, @"编辑\短信息设定.htm");
+                Help.ShowHelp(this, filepath);
             }
             else
             {
                 filepath = System.Windows.Forms.Application.StartupPath + "/" + Form1.HelpFilePathen;
-                Help.ShowHelp(this, filepath, HelpNavigator.Topic, @"Edit\Text Message.htm");
+                Help.ShowHelp(this, filepath);
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -10,6 +11,17 @@ namespace WelnoTix.Tests
     // that a handler opens.
     internal static class FormDriver
     {
+        // Each test starts in Chinese with the default model, in zone 1, with its own settings file.
+        internal static void FreshStart()
+        {
+            Form1.LanguageFlg = 0;
+            Form1.MODEL = Form1.MODELLIST[0];
+            Form1.MAX_CHANNEL_LIST_CNT = 64;
+            typeof(Form1).GetField("Current_ZoneIdx", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);
+            string settings = Path.Combine(Path.GetTempPath(), "settings-" + Guid.NewGuid().ToString("N") + ".ini");
+            typeof(Form1).GetField("SettingFilePath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, settings);
+        }
+
         internal static T Get<T>(Form form, string field)
         {
             return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
@@ -62,6 +74,16 @@ namespace WelnoTix.Tests
         internal static Action<Form> Press(DialogResult result)
         {
             return f => f.DialogResult = result;
+        }
+
+        // Answers a message box, keeping its text.
+        internal static Action<Form> Message(List<string> shown)
+        {
+            return f =>
+            {
+                shown.Add(Get<string>(f, "msgbox_text"));
+                f.DialogResult = DialogResult.OK;
+            };
         }
     }
 }

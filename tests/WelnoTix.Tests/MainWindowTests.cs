@@ -10,15 +10,9 @@ namespace WelnoTix.Tests
 {
     public class MainWindowTests
     {
-        // Each test starts in Chinese with the default model, in zone 1, with its own settings file.
         public MainWindowTests()
         {
-            Form1.LanguageFlg = 0;
-            Form1.MODEL = Form1.MODELLIST[0];
-            Form1.MAX_CHANNEL_LIST_CNT = 64;
-            typeof(Form1).GetField("Current_ZoneIdx", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);
-            string settings = Path.Combine(Path.GetTempPath(), "settings-" + Guid.NewGuid().ToString("N") + ".ini");
-            typeof(Form1).GetField("SettingFilePath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, settings);
+            FreshStart();
         }
 
         [Fact]
