@@ -70,8 +70,8 @@ namespace WelnoTix
                 bufEmergencySystemReCHList[i] = data.DigitalEmergencySysBaseInfo.EmergencySysList[i].RevertCh;                
             }
 
-            // Scan lists are copied into new objects so BufDataSave can prune them without writing
-            // into dataApp.ScanList.
+            // Scan lists are copied into new objects, which BufDataSave prunes and then hands on
+            // to dataApp.ScanList.
             bufScanCHList = new ScanInfoData[data.ScanList.Count];
 
             for (int i = 0; i < bufScanCHList.Length; i++)
@@ -185,6 +185,20 @@ namespace WelnoTix
                         bufScanCHList[i].TxDesignatedChannel = 0;
                     }
                 }
+            }
+
+            // The checked references are handed on to the data, as the contacts dialog does.
+            for (int i = 0; i < bufEmergencySystemReCHList.Length; i++)
+            {
+                dataApp.DigitalEmergencySysBaseInfo.EmergencySysList[i].RevertCh = bufEmergencySystemReCHList[i];
+            }
+
+            for (int i = 0; i < bufScanCHList.Length; i++)
+            {
+                dataApp.ScanList[i].ChInfo = bufScanCHList[i].ChInfo;
+                dataApp.ScanList[i].PriorityCh1 = bufScanCHList[i].PriorityCh1;
+                dataApp.ScanList[i].PriorityCh2 = bufScanCHList[i].PriorityCh2;
+                dataApp.ScanList[i].TxDesignatedChannel = bufScanCHList[i].TxDesignatedChannel;
             }
         }
         /// <summary>
@@ -1419,15 +1433,14 @@ namespace WelnoTix
             string HelpFilePath = "";
             if (Form1.LanguageFlg == 0)
             {
-                // The help file sits beside the executable, and the topic path differs per
-                // language.
+                // The help file sits beside the executable, one per language.
                 HelpFilePath = Application.StartupPath + "/" + Form1.HelpFilePathch;
-                Help.ShowHelp(this, HelpFilePath, HelpNavigator.Topic, "编辑\\信道信息.htm");
+                Help.ShowHelp(this, HelpFilePath);
             }
             else
             {
                 HelpFilePath = Application.StartupPath + "/" + Form1.HelpFilePathen;
-                Help.ShowHelp(this, HelpFilePath, HelpNavigator.Topic, "Edit\\Channel Information.htm");
+                Help.ShowHelp(this, HelpFilePath);
             }
         }
         /// <summary>

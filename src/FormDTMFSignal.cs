@@ -450,12 +450,12 @@ namespace WelnoTix
             if (Form1.LanguageFlg == 0) //如果为中文模式，只链接中文帮助文件
             {
                 helpFilePath = Application.StartupPath + @"/" + Form1.HelpFilePathch;
-                Help.ShowHelp(this, helpFilePath, HelpNavigator.Topic, "编辑\\DTMF.htm");
+                Help.ShowHelp(this, helpFilePath);
             }
             else //如果为英文模式，只链接英文帮助文件
             {
                 helpFilePath = Application.StartupPath + @"/" + Form1.HelpFilePathen;
-                Help.ShowHelp(this, helpFilePath, HelpNavigator.Topic, "Edit\\DTMF.htm");
+                Help.ShowHelp(this, helpFilePath);
             }
         }
 

@@ -539,13 +539,13 @@ namespace WelnoTix
             if (Form1.LanguageFlg == 0)
             {
                 filePath = Application.StartupPath + "/" + Form1.HelpFilePathch;
-                // Each language opens its own help file, and the topic path must match that file.
-                Help.ShowHelp(this, filePath, HelpNavigator.Topic, "编辑\\数字紧急报警系统.htm");
+                // Each language opens its own help file.
+                Help.ShowHelp(this, filePath);
             }
             else
             {
                 filePath = Application.StartupPath + "/" + Form1.HelpFilePathen;
-                Help.ShowHelp(this, filePath, HelpNavigator.Topic, "Edit\\Digital Emergency System.htm");
+                Help.ShowHelp(this, filePath);
             }
         }
 

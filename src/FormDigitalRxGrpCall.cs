@@ -572,17 +572,17 @@ namespace WelnoTix
         private void button_Help_Click(object sender, EventArgs e)
         {
             string str = "";
-            // A LanguageFlg of 0 selects the HelpFilePathch file and its topic. Any other value
-            // uses HelpFilePathen.
+            // A LanguageFlg of 0 selects the HelpFilePathch file. Any other value uses
+            // HelpFilePathen.
             if (Form1.LanguageFlg == 0)
             {
                 str = Application.StartupPath + "/" + Form1.HelpFilePathch;
-                Help.ShowHelp(this, str, HelpNavigator.Topic, @"编辑\数字联系人.htm");
+                Help.ShowHelp(this, str);
             }
             else
             {
                 str = Application.StartupPath + "/" + Form1.HelpFilePathen;
-                Help.ShowHelp(this, str, HelpNavigator.Topic, @"Edit\RX Group List.htm");
+                Help.ShowHelp(this, str);
             }
         }
     }

@@ -897,12 +897,12 @@ namespace WelnoTix
             if (Form1.LanguageFlg == 0)
             {
                 helpFilePath = System.Windows.Forms.Application.StartupPath + "/" + Form1.HelpFilePathch;
-                Help.ShowHelp(this, helpFilePath, HelpNavigator.Topic, "编辑\\扫描列表.htm");
+                Help.ShowHelp(this, helpFilePath);
             }
             else
             {
                 helpFilePath = System.Windows.Forms.Application.StartupPath + "/" + Form1.HelpFilePathen;
-                Help.ShowHelp(this, helpFilePath, HelpNavigator.Topic, "Edit\\Scan List.htm");
+                Help.ShowHelp(this, helpFilePath);
             }
         }
 

@@ -48,6 +48,11 @@ namespace WelnoTix.Tests
                 data.ContactsList[0].Id = 1234;
                 data.GeneralSetInfo.RadioDisabled = 1;
                 data.GeneralSetInfo.MenuItem_MenuHangTime = 0;
+                data.DTMFEncodeList[4].Id = "5B7";
+                data.DigitalEmergencySysBaseInfo.EmergencySysList[0].SystemName = "Fire";
+                data.RxGroupList[0].RxGroupAlias = "Team A";
+                data.ScanList[0].ChInfo.Add(2);
+                data.ScanList[0].PriorityCh1 = 4;
                 var zoneName = Get<TextBox>(form, "textBox_ZoneName");
                 zoneName.Text = "Home";
                 Click(form, "textBox_ZoneName_Leave");
@@ -68,6 +73,11 @@ namespace WelnoTix.Tests
                 Assert.Equal(1, data.GeneralSetInfo.RadioDisabled);
                 Assert.Equal(0, data.GeneralSetInfo.MenuItem_MenuHangTime);
                 Assert.Equal(1, data.GeneralSetInfo.MenuItem_CallAlert);
+                Assert.Equal("5B7", data.DTMFEncodeList[4].Id);
+                Assert.Equal("Fire", data.DigitalEmergencySysBaseInfo.EmergencySysList[0].SystemName);
+                Assert.Equal("Team A", data.RxGroupList[0].RxGroupAlias);
+                Assert.Equal(new[] { 2 }, data.ScanList[0].ChInfo);
+                Assert.Equal(4, data.ScanList[0].PriorityCh1);
                 Assert.Equal("Home", zoneName.Text);
                 Assert.Equal("Repeater", Get<DataGridView>(form, "dataGridView_CH").Rows[2].Cells[1].Value);
             }
