@@ -104,8 +104,8 @@ namespace WelnoTix
                             dataApp.RadioInfo.SoftwareVer = System.Text.Encoding.ASCII.GetString(memByte, RAIDOINFOOFFSET + DATAHEADOFFSET + ScanListCnt, 8);
                             dataApp.RadioInfo.SoftwareVer = dataApp.RadioInfo.SoftwareVer.Replace("\0", "");
                             ScanListCnt += 8;
-                            // 16 bytes between the software and hardware version strings are
-                            // skipped.
+                            dataApp.RadioInfo.SerialNumber = System.Text.Encoding.ASCII.GetString(memByte, RAIDOINFOOFFSET + DATAHEADOFFSET + ScanListCnt, 16);
+                            dataApp.RadioInfo.SerialNumber = dataApp.RadioInfo.SerialNumber.Replace("\0", "");
                             ScanListCnt += 16;
                             dataApp.RadioInfo.HardwareVer = System.Text.Encoding.ASCII.GetString(memByte, RAIDOINFOOFFSET + DATAHEADOFFSET + ScanListCnt, 8);
                             dataApp.RadioInfo.HardwareVer = dataApp.RadioInfo.HardwareVer.Replace("\0", "");
@@ -365,11 +365,6 @@ namespace WelnoTix
                                 dataApp.FunctionKeyInfo.OneKeyFunckeyList[m].ContactIdx = (ushort)((memByte[OKCOFFSET + DATAHEADOFFSET + 2 + 4 * m] << 8) | (memByte[OKCOFFSET + DATAHEADOFFSET + 1 + 4 * m]));
                                 dataApp.FunctionKeyInfo.OneKeyFunckeyList[m].MsgIdx = memByte[OKCOFFSET + DATAHEADOFFSET + 3 + 4 * m];
                             }
-                            // The serial number is read at absolute offset 164, without
-                            // DATAHEADOFFSET.
-                            dataApp.RadioInfo.SerialNumber = System.Text.Encoding.ASCII.GetString(memByte, 164, 16);
-                            dataApp.RadioInfo.SerialNumber = dataApp.RadioInfo.SerialNumber.Replace("\0", "");
-
                             break;
                         case "OTHERSETINFO1":
                             // The cursor restarts at the start of this block's data.
@@ -417,6 +412,7 @@ namespace WelnoTix
                             dataApp.GeneralSetInfo.MenuItem_PowerUpPWDEn = memByte[DATAHEADOFFSET + ScanListCnt++];
                             dataApp.GeneralSetInfo.MenuItem_LanguageSelect = memByte[DATAHEADOFFSET + ScanListCnt++];
                             dataApp.GeneralSetInfo.MenuItem_KeypadDisable = memByte[DATAHEADOFFSET + ScanListCnt++];
+                            dataApp.GeneralSetInfo.MenuItem_MenuHangTime = memByte[DATAHEADOFFSET + ScanListCnt++];
 
 
 
