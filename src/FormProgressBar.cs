@@ -132,8 +132,10 @@ namespace WelnoTix
         /// </summary>
         private void UpdateProgress(string text, int value)
         {
-            // Value must lie within the bar's Minimum..Maximum or the setter throws.
-            progressBar.Value = value;
+            // Value must lie within the bar's Minimum..Maximum or the setter throws. The bar only
+            // moves forward: an update still on its way when DFUUpgradeEnd has set 100 must not
+            // take it back.
+            progressBar.Value = Math.Max(value, progressBar.Value);
             lb_state.Text = text;
             Application.DoEvents();
         }

@@ -1187,6 +1187,7 @@ namespace WelnoTix
             sct_cmd_tab[5, 2] = AppDataByteBufArray[5].Length;
             sct_cmd_tab[8, 2] = AppDataByteBufArray[8].Length;
             sct_cmd_tab[0, 2] = 0x10;
+            sct_cmd_tab[1, 2] = 0x62;
             if (!CheckDFUStatus(dnLoad_state, DNLOAD_STATE.DNLOAD_STATE_UPDAT, hDle, DFUStatus, 0))
             {
                 return PROGRAM_RESULT.FAILURE;

@@ -67,6 +67,8 @@ static void put_text(uint8_t *to, const char *text, size_t size)
     memcpy(to, text, n < size ? n : size);
 }
 
+static void save(void);
+
 /* The memory file: the clock offset, then the sections in command order. A radio without one
  * starts with empty memory and its clock at 2000-01-01 00:00:00. The radio's own information
  * (cmd 0x90 at 0x10-0x4F: serial number, hardware, host and baseband versions, model) is its
@@ -75,15 +77,15 @@ static void load(void)
 {
     const char *file = getenv("WELNOTIX_RADIO_MEMORY");
     FILE *f = file != NULL ? fopen(file, "rb") : NULL;
-    if (loaded && f == NULL)
-        return;
-    if (f == NULL || fread(&clock_offset, sizeof clock_offset, 1, f) != 1 || fread(memory, sizeof memory, 1, f) != 1)
+    int ok = f != NULL && fread(&clock_offset, sizeof clock_offset, 1, f) == 1 && fread(memory, sizeof memory, 1, f) == 1;
+    if (f != NULL)
+        fclose(f);
+    if (!ok && (file != NULL || !loaded))
     {
         memset(memory, 0, sizeof memory);
         clock_offset = 946684800 - (int64_t)time(NULL);
+        save();
     }
-    if (f != NULL)
-        fclose(f);
     put_text(&memory[0][0x10], "WT0000000001", 16);
     put_text(&memory[0][0x20], "H1.0", 8);
     put_text(&memory[0][0x28], "V1.00", 8);
