@@ -67,7 +67,16 @@ static void put_text(uint8_t *to, const char *text, size_t size)
     memcpy(to, text, n < size ? n : size);
 }
 
-static void save(void);
+static void save(void)
+{
+    const char *file = getenv("WELNOTIX_RADIO_MEMORY");
+    FILE *f = file != NULL ? fopen(file, "wb") : NULL;
+    if (f == NULL)
+        return;
+    fwrite(&clock_offset, sizeof clock_offset, 1, f);
+    fwrite(memory, sizeof memory, 1, f);
+    fclose(f);
+}
 
 /* The memory file: the clock offset, then the sections in command order. A radio without one
  * starts with empty memory and its clock at 2000-01-01 00:00:00. The radio's own information
@@ -92,17 +101,6 @@ static void load(void)
     put_text(&memory[0][0x30], "BB1.02", 16);
     put_text(&memory[0][0x40], model(), 8);
     loaded = 1;
-}
-
-static void save(void)
-{
-    const char *file = getenv("WELNOTIX_RADIO_MEMORY");
-    FILE *f = file != NULL ? fopen(file, "wb") : NULL;
-    if (f == NULL)
-        return;
-    fwrite(&clock_offset, sizeof clock_offset, 1, f);
-    fwrite(memory, sizeof memory, 1, f);
-    fclose(f);
 }
 
 static void set_reply(const uint8_t *bytes, int n)
