@@ -867,7 +867,7 @@ namespace WelnoTix
                         // ERRMODEL.
                         if (Form1.NewMODELFlg == false && !Form1.MODEL.Contains(tmpstr) && Form1.MODELLIST.Contains(tmpstr))
                         {
-                            if (MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[25], LanguageInfo.MARKEDWORDS_TABLE[20], MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+                            if (OnUiThread(() => MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[25], LanguageInfo.MARKEDWORDS_TABLE[20], MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk)) == DialogResult.Yes)
                             {
                                 Form1.NewMODELFlg = true;
                                 Form1.NewMODEL = tmpstr;
@@ -909,8 +909,7 @@ namespace WelnoTix
                             {
                                 if (FormPassWord.PwdWritedFlg == true)
                                     return PROGRAM_RESULT.ERRPWD;
-                                FormPassWord f = new FormPassWord();
-                                if(f.ShowDialog() != DialogResult.OK)
+                                if (OnUiThread(() => new FormPassWord().ShowDialog()) != DialogResult.OK)
                                     return PROGRAM_RESULT.ERRPWD;
                                 FormPassWord.PwdWritedFlg = true;
                             }
@@ -1504,7 +1503,7 @@ namespace WelnoTix
                         // not contain stops the write with DIFFERENTMODEL.
                         if (!Form1.MODEL.Contains(tmpstr))
                         {
-                            MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[26], LanguageInfo.MARKEDWORDS_TABLE[23], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            OnUiThread(() => MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[26], LanguageInfo.MARKEDWORDS_TABLE[23], MessageBoxButtons.OK, MessageBoxIcon.Error));
                             return PROGRAM_RESULT.DIFFERENTMODEL;
                         }
                         dnLoad_state = DNLOAD_STATE.DNLOAD_STATE_GETBLOCKDATALEN;
@@ -1530,8 +1529,7 @@ namespace WelnoTix
                             {
                                 if (FormPassWord.PwdWritedFlg == true)
                                     return PROGRAM_RESULT.ERRPWD;
-                                FormPassWord f = new FormPassWord();
-                                if(f.ShowDialog() != DialogResult.OK)
+                                if (OnUiThread(() => new FormPassWord().ShowDialog()) != DialogResult.OK)
                                     return PROGRAM_RESULT.ERRPWD;
                                 FormPassWord.PwdWritedFlg = true;
                             }
@@ -2003,7 +2001,7 @@ namespace WelnoTix
                             // timer2 is stopped before any dialog, so time spent waiting on the
                             // user does not cancel retries.
                             timer2.Stop();
-                            if (MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[25], LanguageInfo.MARKEDWORDS_TABLE[20], MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+                            if (OnUiThread(() => MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[25], LanguageInfo.MARKEDWORDS_TABLE[20], MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk)) == DialogResult.Yes)
                             {
                                 Form1.NewMODELFlg = true;
                                 Form1.NewMODEL = tmpstr;
@@ -2047,8 +2045,7 @@ namespace WelnoTix
                                 if (FormPassWord.PwdWritedFlg == true)
                                     return PROGRAM_RESULT.ERRPWD;
                                 timer2.Stop();
-                                FormPassWord f = new FormPassWord();
-                                if (f.ShowDialog() != DialogResult.OK)
+                                if (OnUiThread(() => new FormPassWord().ShowDialog()) != DialogResult.OK)
                                     return PROGRAM_RESULT.ERRPWD;
                                 FormPassWord.PwdWritedFlg = true;
                             }
@@ -2615,7 +2612,7 @@ namespace WelnoTix
                         if (!Form1.MODEL.Contains(tmpstr))
                         {
                             timer2.Stop();
-                            MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[26], LanguageInfo.MARKEDWORDS_TABLE[23], MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            OnUiThread(() => MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[26], LanguageInfo.MARKEDWORDS_TABLE[23], MessageBoxButtons.OK, MessageBoxIcon.Error));
                             return PROGRAM_RESULT.DIFFERENTMODEL;
                         }
                         dnLoad_state = DNLOAD_STATE.DNLOAD_STATE_GETBLOCKDATALEN;
@@ -2648,8 +2645,7 @@ namespace WelnoTix
                                 if (FormPassWord.PwdWritedFlg == true)
                                     return PROGRAM_RESULT.ERRPWD;
                                 timer2.Stop();
-                                FormPassWord f = new FormPassWord();
-                                if (f.ShowDialog() != DialogResult.OK)
+                                if (OnUiThread(() => new FormPassWord().ShowDialog()) != DialogResult.OK)
                                     return PROGRAM_RESULT.ERRPWD;
                                 FormPassWord.PwdWritedFlg = true;
                             }
@@ -2807,7 +2803,7 @@ namespace WelnoTix
         private void Timer1_Elapsed(object sender, ElapsedEventArgs e)
         {
             timer1.Stop();
-            MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[31]);
+            OnUiThread(() => MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[31]));
         }
 
         /// <summary>
@@ -2831,7 +2827,17 @@ namespace WelnoTix
         {
             Fail_Retry_Times = Fail_Retry_Count;
             timer2.Stop();
-            MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[32]);
+            OnUiThread(() => MessageBox.Show(LanguageInfo.MARKEDWORDS_TABLE[32]));
+        }
+
+        /// <summary>
+        /// Shows a window on the UI thread, through the window opened last, and hands its answer
+        /// back: the transfer and timer threads must not draw while the UI thread does.
+        /// </summary>
+        private static DialogResult OnUiThread(Func<DialogResult> show)
+        {
+            Form form = Application.OpenForms[Application.OpenForms.Count - 1];
+            return form.InvokeRequired ? (DialogResult)form.Invoke(show) : show();
         }
         #endregion
         #region  Progress
