@@ -10,7 +10,7 @@ using static WelnoTix.Tests.FormDriver;
 namespace WelnoTix.Tests
 {
     // Read from and write to the stand-in radio (stubs/radio), from the main window's buttons.
-    public class RadioTests
+    public class RadioTests : IDisposable
     {
         private readonly List<string> shown = new List<string>();
 
@@ -27,6 +27,12 @@ namespace WelnoTix.Tests
         private static void Connect(string chip)
         {
             Environment.SetEnvironmentVariable("WELNOTIX_RADIO", chip);
+        }
+
+        // The tests of the other classes run with no radio connected.
+        public void Dispose()
+        {
+            Connect(null);
         }
 
         // Starts the transfer in the progress dialog and keeps the message that ends it.
