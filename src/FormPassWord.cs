@@ -5,7 +5,7 @@ namespace WelnoTix
 {
     /// <summary>
     /// Asks for the programming password when the radio refuses the one sent. Protocol opens it
-    /// from its worker thread.
+    /// on the UI thread for its worker thread.
     /// </summary>
     public partial class FormPassWord : Form
     {
