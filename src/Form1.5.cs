@@ -349,6 +349,10 @@ namespace WelnoTix
 			// process and nothing after it runs. (Application.Exit here would raise FormClosing
 			// again, without end under Mono.)
 			this.WriteSettingFileData();
+			// Application.Exit (the exception dialog's Abort) closes the windows and ends the
+			// program itself; Environment.Exit inside it would wait on it without end under Mono.
+			if (e.CloseReason == CloseReason.ApplicationExitCall)
+				return;
 			Environment.Exit(0);
 			base.Dispose();
 		}
@@ -484,6 +488,9 @@ namespace WelnoTix
 					this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] = 65535;
 				}
 			}
+			// Cancelling ends any open edit before its row is removed; under Mono an emptied cell
+			// cannot be committed, so clearing the current cell would leave it open.
+			this.dataGridView_Zone_ChMember.CancelEdit();
 			this.dataGridView_Zone_ChMember.Rows.Clear();
 			this.dataGridView_Zone_ChMember.Rows.Add(this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length);
 			for (i = 0; i < this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length; i++)

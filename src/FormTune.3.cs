@@ -146,7 +146,11 @@ namespace WelnoTix
             DialogResult dr = MessageBox.Show("是否退出？", "操作提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dr == DialogResult.Yes)
             {
-                // Environment.Exit ends the process here.
+                // Environment.Exit ends the process here, but not inside Application.Exit (the
+                // exception dialog's Abort), which ends the program itself and which
+                // Environment.Exit would wait on without end under Mono.
+                if (e.CloseReason == CloseReason.ApplicationExitCall)
+                    return;
                 Environment.Exit(Environment.ExitCode);
                 Dispose();
                 Close();

@@ -113,6 +113,14 @@ namespace WelnoTix.Tests
                 Click(form, "dataGridView_Zone_ChMember_CellEndEdit", new DataGridViewCellEventArgs(1, 0));
                 Assert.Equal(4, data.ZoneList[1].ChInfo[0]);
                 Assert.Equal("Channel5", members.Rows[0].Cells[2].Value);
+
+                // An edit still open when the zone changes ends before the rows are rebuilt.
+                members.CurrentCell = members.Rows[1].Cells[1];
+                members.BeginEdit(true);
+                members.EditingControl.Text = "";
+                Get<ComboBox>(form, "comboBox_ZoneNum").SelectedIndex = 0;
+                members.CurrentCell = members.Rows[3].Cells[1];
+                Assert.Equal(2, members.Rows[1].Cells[1].Value);
             }
         }
 
