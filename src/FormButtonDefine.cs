@@ -617,26 +617,31 @@ namespace WelnoTix
                 {
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallList];
                     // 清单设置
-                    cbb.Items.Clear(); cbb.Items.AddRange(ContactItems.ToArray());
+                    cbb.Items.Clear();
+                    cbb.Items.AddRange(ContactItems.ToArray());
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallType];
                     // 选择清单设置
                     if (dataApp.ContactsList[bufOneKeyFunckeyInfoList[i].ContactIdx].Type == (byte)Btm_Atm.Ind)  // 20170418
                     {
-                        cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_Ind);
+                        cbb.Items.Clear();
+                        cbb.Items.AddRange(CallTypeItems1_Ind);
                     }
                     else if (dataApp.ContactsList[bufOneKeyFunckeyInfoList[i].ContactIdx].Type == (byte)Btm_Atm.All)  // 20170418
                     {
-                        cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_All);
+                        cbb.Items.Clear();
+                        cbb.Items.AddRange(CallTypeItems1_All);
                     }
                     else
                     {
-                        cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_Grp);
+                        cbb.Items.Clear();
+                        cbb.Items.AddRange(CallTypeItems1_Grp);
                     }
 
                     // 短信设置
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.QuicklyText];
                     // 快拨短信
-                    cbb.Items.Clear(); cbb.Items.AddRange(MsgItems);
+                    cbb.Items.Clear();
+                    cbb.Items.AddRange(MsgItems);
                     DisableStateCellSet(dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallList]);
                     DisableStateCellSet(dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallType]);
                     DisableStateCellSet(dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.QuicklyText]);
@@ -645,26 +650,31 @@ namespace WelnoTix
                 {
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallList];
                     // 清单设置
-                    cbb.Items.Clear(); cbb.Items.AddRange(ContactItems.ToArray());
+                    cbb.Items.Clear();
+                    cbb.Items.AddRange(ContactItems.ToArray());
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallType];
                     // 选择清单设置
                     if (dataApp.ContactsList[bufOneKeyFunckeyInfoList[i].ContactIdx].Type == (byte)Btm_Atm.Ind)  // 20170418
                     {
-                        cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_Ind);
+                        cbb.Items.Clear();
+                        cbb.Items.AddRange(CallTypeItems1_Ind);
                     }
                     else if (dataApp.ContactsList[bufOneKeyFunckeyInfoList[i].ContactIdx].Type == (byte)Btm_Atm.All)  // 20170418
                     {
-                        cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_All);
+                        cbb.Items.Clear();
+                        cbb.Items.AddRange(CallTypeItems1_All);
                     }
                     else
                     {
-                        cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_Grp);
+                        cbb.Items.Clear();
+                        cbb.Items.AddRange(CallTypeItems1_Grp);
                     }
 
                     // 短信设置
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.QuicklyText];
                     // 快拨短信
-                    cbb.Items.Clear(); cbb.Items.AddRange(MsgItems);
+                    cbb.Items.Clear();
+                    cbb.Items.AddRange(MsgItems);
                     DisableStateCellSet(dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.QuicklyText]);
                 }
                 else if (bufOneKeyFunckeyInfoList[i].CallMode == (byte)OneKeyCallMode.ANALOG)
@@ -672,12 +682,15 @@ namespace WelnoTix
                     DisableStateCellSet(dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallList]);
                     // 20170622（3） 下拉框没有DATA造成的不能入画问题
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallList];
-                    cbb.Items.Clear(); cbb.Items.AddRange(ContactItems.ToArray());
+                    cbb.Items.Clear();
+                    cbb.Items.AddRange(ContactItems.ToArray());
 
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.CallType];
-                    cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems2);
+                    cbb.Items.Clear();
+                    cbb.Items.AddRange(CallTypeItems2);
                     cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.QuicklyText];
-                    cbb.Items.Clear(); cbb.Items.AddRange(EncodeItems.ToArray());
+                    cbb.Items.Clear();
+                    cbb.Items.AddRange(EncodeItems.ToArray());
                 }
             }
 
@@ -731,7 +744,8 @@ namespace WelnoTix
                 {
 					EnableStateCellSet(dataGridView_QuicklyCallSetting.Rows[i].Cells[(byte)OneKeyColumn.QuicklyText]);
 
-					cbb.Items.Clear(); cbb.Items.AddRange(MessageItems.ToArray());
+					cbb.Items.Clear();
+					cbb.Items.AddRange(MessageItems.ToArray());
                 }
 
 
@@ -892,7 +906,8 @@ namespace WelnoTix
                         cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[r].Cells[(byte)OneKeyColumn.CallList];
                         // Switching to digital resets the row to the first contact and first call
                         // type. The call type list is then chosen from that contact's type.
-                        cbb.Items.Clear(); cbb.Items.AddRange(ContactItems.ToArray());
+                        cbb.Items.Clear();
+                        cbb.Items.AddRange(ContactItems.ToArray());
                         cbb.Value = cbb.Items[(byte)0];
                         bufOneKeyFunckeyInfoList[r].ContactIdx = (UInt16)0;
 
@@ -900,15 +915,18 @@ namespace WelnoTix
                         cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[r].Cells[(byte)OneKeyColumn.CallType];
                         if (dataApp.ContactsList[bufOneKeyFunckeyInfoList[r].ContactIdx].Type == (byte)Btm_Atm.Ind)  // 20170418 add!!!
                         {
-                            cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_Ind);
+                            cbb.Items.Clear();
+                            cbb.Items.AddRange(CallTypeItems1_Ind);
                         }
                         else if (dataApp.ContactsList[bufOneKeyFunckeyInfoList[r].ContactIdx].Type == (byte)Btm_Atm.All)  // 20170418 add!!!
                         {
-                            cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_All);
+                            cbb.Items.Clear();
+                            cbb.Items.AddRange(CallTypeItems1_All);
                         }
                         else  // 20170418 add!!!
                         {
-                            cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems1_Grp);
+                            cbb.Items.Clear();
+                            cbb.Items.AddRange(CallTypeItems1_Grp);
                         }
                         cbb.Value = cbb.Items[0];
                         bufOneKeyFunckeyInfoList[r].CallType = (byte)0;
@@ -934,7 +952,8 @@ namespace WelnoTix
 
                         // CallType表示
                         cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[r].Cells[(byte)OneKeyColumn.CallType];
-                        cbb.Items.Clear(); cbb.Items.AddRange(CallTypeItems2);
+                        cbb.Items.Clear();
+                        cbb.Items.AddRange(CallTypeItems2);
                         cbb.Value = cbb.Items[(byte)0];
                         bufOneKeyFunckeyInfoList[r].CallType = (byte)0;
 
@@ -942,7 +961,8 @@ namespace WelnoTix
 
                         // Quickly Text
                         cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[r].Cells[(byte)OneKeyColumn.QuicklyText];
-                        cbb.Items.Clear(); cbb.Items.AddRange(EncodeItems.ToArray());
+                        cbb.Items.Clear();
+                        cbb.Items.AddRange(EncodeItems.ToArray());
                         cbb.Value = cbb.Items[(byte)0];
                         // MsgIdx records the slot number of the first listed encode, not position
                         // 0.
@@ -967,15 +987,18 @@ namespace WelnoTix
                         // UI-Contact联动(本来只有在Encode时才应响应改变,Desgin上要保持所有呼叫类型的联动)
                         if (dataApp.ContactsList[(byte)cbb.Items.IndexOf(dataGridView_QuicklyCallSetting.Rows[r].Cells[c].Value)].Type == (byte)Btm_Atm.Ind)
                         {
-                            cbb1.Items.Clear(); cbb1.Items.AddRange(CallTypeItems1_Ind);
+                            cbb1.Items.Clear();
+                            cbb1.Items.AddRange(CallTypeItems1_Ind);
                         }
                         else if (dataApp.ContactsList[(byte)cbb.Items.IndexOf(dataGridView_QuicklyCallSetting.Rows[r].Cells[c].Value)].Type == (byte)Btm_Atm.All)  // 20170418
                         {
-                            cbb1.Items.Clear(); cbb1.Items.AddRange(CallTypeItems1_All);
+                            cbb1.Items.Clear();
+                            cbb1.Items.AddRange(CallTypeItems1_All);
                         }
                         else  // 20170418
                         {
-                            cbb1.Items.Clear(); cbb1.Items.AddRange(CallTypeItems1_Grp);
+                            cbb1.Items.Clear();
+                            cbb1.Items.AddRange(CallTypeItems1_Grp);
                         }
 
                         if (!cbb1.Items.Contains(dataGridView_QuicklyCallSetting.Rows[r].Cells[3].Value))
@@ -1007,7 +1030,8 @@ namespace WelnoTix
                         {
                             EnableStateCellSet(dataGridView_QuicklyCallSetting.Rows[r].Cells[(byte)OneKeyColumn.QuicklyText]);
                             cbb = (DataGridViewComboBoxCell)dataGridView_QuicklyCallSetting.Rows[r].Cells[(byte)OneKeyColumn.QuicklyText];
-                            cbb.Items.Clear(); cbb.Items.AddRange(MessageItems.ToArray());
+                            cbb.Items.Clear();
+                            cbb.Items.AddRange(MessageItems.ToArray());
                             cbb.Value = cbb.Items[(byte)0];
                             bufOneKeyFunckeyInfoList[r].MsgIdx = (byte)0;
                             dataGridView_QuicklyCallSetting.Rows[r].Cells[(byte)OneKeyColumn.QuicklyText].Value = cbb.Items[(byte)0];

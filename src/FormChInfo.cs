@@ -81,8 +81,8 @@ namespace WelnoTix
                 bufScanCHList[i].PriorityCh1 = data.ScanList[i].PriorityCh1;
                 bufScanCHList[i].PriorityCh2 = data.ScanList[i].PriorityCh2;
                 bufScanCHList[i].TxDesignatedChannel = data.ScanList[i].TxDesignatedChannel;
-                // A new list is built so the removals in BufDataSave leave the app's own ChInfo
-                // list unchanged.
+                // A new list is built so the removals in BufDataSave touch only this copy, which
+                // BufDataSave hands on to the data when the dialog is confirmed.
                 bufScanCHList[i].ChInfo = new List<int>(data.ScanList[i].ChInfo.ToArray());
             }
         }

@@ -298,7 +298,7 @@ namespace WelnoTix
 
         private void textBox_DTMFID_TextChanged(object sender, EventArgs e) //DTMF号码
         {
-            bufDecode[CurrentDecodeTabPageIdx].Id = textBox_DTMFID.Text;
+            bufDecode[CurrentDecodeTabPageIdx].Id = textBox_DTMFID.Text.ToUpper();
         }
 
         #endregion

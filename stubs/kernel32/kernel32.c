@@ -1,5 +1,6 @@
-/* Stand-in for the two profile (INI) functions of the Windows kernel32 library that the tuning
- * window calls, GetPrivateProfileString and WritePrivateProfileString: Mono has no kernel32.
+/* Stand-in for the two profile (INI) functions of the Windows kernel32 library,
+ * GetPrivateProfileString and WritePrivateProfileString, which the tuning window's .dat files,
+ * the main window's settings file and its Open/Save call through FormTune: Mono has no kernel32.
  * src/WelnoTix.csproj builds this file with gcc as libkernel32.so into the program folder, where
  * Mono finds the library that the program imports as "kernel32". Sections and keys are matched
  * without regard to case and to the blanks around them; lines end in CR LF or LF. */

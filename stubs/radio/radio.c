@@ -1,8 +1,8 @@
 /* Stand-in for the radio in DFU mode and for the three Windows libraries that reach it:
  * STDFU.dll and STDFUPRT.dll (ST chip) and GD_DFU_DLL.dll (GD chip). These machines have neither
  * the libraries nor the radio. src/WelnoTix.csproj builds this file with gcc and places it in the
- * program folder as libSTDFU.so, libSTDFUPRT.so and libGD_DFU_DLL.so, where Mono finds the
- * libraries that Protocol imports. Only the functions that Protocol calls are here.
+ * program folder as libSTDFU.so and libGD_DFU_DLL.so, where Mono finds the libraries that
+ * Protocol imports. Only the functions that Protocol calls are here (none of STDFUPRT.dll's).
  *
  * The radio answers the commands of Protocol.cs: the program-mode request, the version, baseband
  * version and model queries, the block length and the programming password; it keeps its memory

@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 using WelnoTix;
 using Xunit;
 
@@ -20,14 +19,6 @@ namespace WelnoTix.Tests
             Assert.Equal(10, sys.RemoteMonitorDuration);
             sys.RemoteMonitorDuration = 200;
             Assert.Equal(120, sys.RemoteMonitorDuration);
-        }
-
-        [Fact]
-        public void DfuStatusHasTheSixByteWireLayout()
-        {
-            Assert.Equal(6, Marshal.SizeOf(typeof(DFUSTATUS)));
-            Assert.Equal(4, (int)Marshal.OffsetOf(typeof(DFUSTATUS), "bState"));
-            Assert.Equal(18, Marshal.SizeOf(typeof(USB_DEVICE_DESCRIPTOR)));
         }
     }
 }

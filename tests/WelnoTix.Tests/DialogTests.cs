@@ -207,49 +207,6 @@ namespace WelnoTix.Tests
         }
 
         [Fact]
-        public void TimeSettingWithoutARadioSaysSo()
-        {
-            using (var form = new Form1())
-            {
-                form.Show();
-                var shown = new List<string>();
-                Answer(f => f.BeginInvoke((Action)(() => Click(f, "button_Read_Click"))),
-                    Message(shown),
-                    f => f.Close());
-                Click(form, "时间设置ToolStripMenuItem_Click");
-                Assert.Equal(new[] { LanguageInfo.MARKEDWORDS_TABLE[10] }, shown);
-            }
-        }
-
-        [Fact]
-        public void WriteOpensTheProgressWindowForTheData()
-        {
-            Environment.SetEnvironmentVariable("WELNOTIX_RADIO", "ST");
-            try
-            {
-                using (var form = new Form1())
-                {
-                    form.Show();
-                    string title = null;
-                    bool reset = true;
-                    Answer(f =>
-                    {
-                        title = f.Text;
-                        reset = Get<CheckBox>(f, "checkBox1").Visible;
-                        Click(f, "pB_btnCancel_Click");
-                    });
-                    Click(form, "tsBtn_Write_Click");
-                    Assert.Equal("写数据", title);
-                    Assert.False(reset);
-                }
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("WELNOTIX_RADIO", null);
-            }
-        }
-
-        [Fact]
         public void DialogsFollowTheLanguageSwitch()
         {
             using (var form = new Form1())

@@ -6,8 +6,6 @@ namespace WelnoTix.Tests
 {
     public class GeneralFunctionTests
     {
-        private const string UsbClassGuid = "36fc9e60-c465-11cf-8056-444553540000";
-
         [Fact]
         public void SpinnerValuesComeBackIntoTheDataRangeAndOntoTheStep()
         {
@@ -28,7 +26,7 @@ namespace WelnoTix.Tests
         }
 
         [Fact]
-        public void SearchPortFindsTheRadioOfEitherChipOnlyWhileItIsConnectedAndEnabled()
+        public void SearchPortFindsTheRadioOfEitherChipOnlyWhileItIsConnected()
         {
             try
             {
@@ -42,11 +40,6 @@ namespace WelnoTix.Tests
                 Assert.True(GeneralFunction.SearchPort());
                 Assert.Equal(0, USB.DFUTYPE);
                 Assert.Contains("VID_0483&PID_DF11", Protocol.szDevicePath);
-
-                USB.DisableDevice(UsbClassGuid);
-                Assert.False(GeneralFunction.SearchPort());
-                USB.EnableDevice(UsbClassGuid);
-                Assert.True(GeneralFunction.SearchPort());
 
                 Environment.SetEnvironmentVariable("WELNOTIX_RADIO", null);
                 Assert.False(GeneralFunction.SearchPort());

@@ -144,7 +144,7 @@ namespace WelnoTix.Tests
                     Click(f, "dataGridView_DTME_Encode_CellEndEdit", new DataGridViewCellEventArgs(1, 4));
                     Get<TabControl>(f, "tabControl1").SelectedIndex = 2;
                     Get<TabControl>(f, "tabControl_Decode").SelectedIndex = 1;
-                    Get<TextBox>(f, "textBox_DTMFID").Text = "123";
+                    Get<TextBox>(f, "textBox_DTMFID").Text = "12ab";
                     Click(f, "button_OK_Click");
                 });
                 Click(form, "dTMF信令ToolStripMenuItem_Click");
@@ -152,7 +152,7 @@ namespace WelnoTix.Tests
                 Assert.Equal(3, data.DTMFSystemList[0].PTTIDType);
                 Assert.Equal("", data.DTMFEncodeList[0].Id);
                 Assert.Equal("5B7", data.DTMFEncodeList[4].Id);
-                Assert.Equal("123", data.DTMFDecodeList[1].Id);
+                Assert.Equal("12AB", data.DTMFDecodeList[1].Id);
                 Assert.Equal(4, key.MsgIdx);
 
                 Answer(f =>

@@ -184,10 +184,13 @@ namespace WelnoTix.Tests
         }
 
         [Fact]
-        public void UsbRestartLeavesTheRadioFound()
+        public void UsbRestartEnablesTheRadioAgain()
         {
             using (var form = new Form1())
             {
+                // A radio disabled beforehand is not found; after the restart (disable, enable) it is.
+                USB.DisableDevice("36fc9e60-c465-11cf-8056-444553540000");
+                Assert.False(GeneralFunction.SearchPort());
                 Click(form, "button3_Click");
                 Assert.True(GeneralFunction.SearchPort());
             }
