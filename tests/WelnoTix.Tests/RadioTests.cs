@@ -188,7 +188,7 @@ namespace WelnoTix.Tests
         {
             using (var form = new Form1())
             {
-                // A radio disabled beforehand is not found; after the restart (disable, enable) it is.
+                // A radio disabled beforehand is not found; the restart (disable, enable) finds it again.
                 USB.DisableDevice("36fc9e60-c465-11cf-8056-444553540000");
                 Assert.False(GeneralFunction.SearchPort());
                 Click(form, "button3_Click");
