@@ -468,7 +468,7 @@ namespace WelnoTix
             SB = new StringBuilder();
             strTmp3.Clear();
             // The contact block grows with the list and has no padding slots. With no contacts it
-            // is empty, and the Remove on the hex string below throws.
+            // is empty.
             for (i = 0; i < this.dataApp.ContactsList.Count; i++)
             {
                 // Encoding.Unicode is UTF-16 little-endian, 2 bytes per character. An odd 35-byte
@@ -502,7 +502,7 @@ namespace WelnoTix
                 j++;
             }
             szStr = SB.ToString();
-            fTmp3[2] = szStr.Remove(szStr.Length - 1);
+            fTmp3[2] = szStr.Length > 0 ? szStr.Remove(szStr.Length - 1) : szStr;
             Protocol.AppDataByteBufArray.Add(strTmp3.ToArray());
             Protocol.AppDataStringBufArray.Add(fTmp3);
 
@@ -554,7 +554,7 @@ namespace WelnoTix
                 j++;
             }
             szStr = SB.ToString();
-            fTmp4[2] = szStr.Remove(szStr.Length - 1);
+            fTmp4[2] = szStr.Length > 0 ? szStr.Remove(szStr.Length - 1) : szStr;
             Protocol.AppDataByteBufArray.Add(strTmp4.ToArray());
             Protocol.AppDataStringBufArray.Add(fTmp4);
             fTmp5[0] = Protocol.sct_cmd_string_tab[5, 0];
@@ -623,7 +623,7 @@ namespace WelnoTix
                 j++;
             }
             szStr = SB.ToString();
-            fTmp5[2] = szStr.Remove(szStr.Length - 1);
+            fTmp5[2] = szStr.Length > 0 ? szStr.Remove(szStr.Length - 1) : szStr;
             Protocol.AppDataByteBufArray.Add(strTmp5.ToArray());
             Protocol.AppDataStringBufArray.Add(fTmp5);
 
@@ -933,7 +933,7 @@ namespace WelnoTix
                 j++;
             }
             szStr = SB.ToString();
-            fTmp8[2] = szStr.Remove(szStr.Length - 1);
+            fTmp8[2] = szStr.Length > 0 ? szStr.Remove(szStr.Length - 1) : szStr;
             Protocol.AppDataByteBufArray.Add(strTmp8.ToArray());
             Protocol.AppDataStringBufArray.Add(fTmp8);
 

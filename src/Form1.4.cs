@@ -580,7 +580,7 @@ namespace WelnoTix
                             }
                         case "ZONELISTINFO":
                             {
-                                str1mp = data[i][2].Split(' ');
+                                str1mp = data[i][2].Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                                 arraystr = new byte[str1mp.Length];
                                 for (int j = 0; j < str1mp.Length; j++)
                                 {
@@ -621,7 +621,7 @@ namespace WelnoTix
                             }
                         case "SCANLISTINFO":
                             {
-                                str1mp = data[i][2].Split(' ');
+                                str1mp = data[i][2].Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                                 arraystr = new byte[str1mp.Length];
                                 for (int j = 0; j < str1mp.Length; j++)
                                 {
@@ -759,7 +759,7 @@ namespace WelnoTix
                             }
                         case "DIGITALRXGROUPINFO":
                             {
-                                str1mp = data[i][2].Split(' ');
+                                str1mp = data[i][2].Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                                 arraystr = new byte[str1mp.Length];
                                 for (int j = 0; j < str1mp.Length; j++)
                                 {
@@ -786,7 +786,7 @@ namespace WelnoTix
                             }
                         case "DIGITALCONTACTINFO":
                             {
-                                str1mp = data[i][2].Split(' ');
+                                str1mp = data[i][2].Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                                 arraystr = new byte[str1mp.Length];
                                 for (int j = 0; j < str1mp.Length; j++)
                                 {
