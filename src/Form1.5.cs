@@ -539,6 +539,7 @@ namespace WelnoTix
 							this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[j] = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[j + 1];
 						}
 					}
+					i--;
 				}
 			}
 			this.dataGridView_Zone_ChMember.Rows.Clear();
