@@ -179,10 +179,9 @@ namespace WelnoTix
 				index++;
 			}
 			string hexText = stringBuilder.ToString();
-			// The trailing space is dropped from the hex text. If a block has no bytes, hexText is
-			// empty and Remove(-1) throws ArgumentOutOfRangeException. That happens for contacts,
-			// receive groups, scan lists or zones when their lists are empty, and for channels
-			// when ChList has no entries.
+			// The trailing space is dropped from the hex text. Where Remove is used and a block has
+			// no bytes, hexText is empty and Remove(-1) throws ArgumentOutOfRangeException. That
+			// happens for channels when ChList has no entries.
 			infoRow[2] = hexText.Remove(hexText.Length - 1);
 			Protocol.AppDataByteBufArray.Add(infoBytes.ToArray());
 			Protocol.AppDataStringBufArray.Add(infoRow);
@@ -423,7 +422,7 @@ namespace WelnoTix
 				index++;
 			}
 			hexText = stringBuilder.ToString();
-			contactRow[2] = hexText.Remove(hexText.Length - 1);
+			contactRow[2] = hexText.TrimEnd();
 			Protocol.AppDataByteBufArray.Add(contactBytes.ToArray());
 			Protocol.AppDataStringBufArray.Add(contactRow);
 			rxGroupRow[0] = Protocol.sct_cmd_string_tab[4, 0];
@@ -471,7 +470,7 @@ namespace WelnoTix
 				index++;
 			}
 			hexText = stringBuilder.ToString();
-			rxGroupRow[2] = hexText.Remove(hexText.Length - 1);
+			rxGroupRow[2] = hexText.TrimEnd();
 			Protocol.AppDataByteBufArray.Add(rxGroupBytes.ToArray());
 			Protocol.AppDataStringBufArray.Add(rxGroupRow);
 			scanRow[0] = Protocol.sct_cmd_string_tab[5, 0];
@@ -539,7 +538,7 @@ namespace WelnoTix
 				index++;
 			}
 			hexText = stringBuilder.ToString();
-			scanRow[2] = hexText.Remove(hexText.Length - 1);
+			scanRow[2] = hexText.TrimEnd();
 			Protocol.AppDataByteBufArray.Add(scanBytes.ToArray());
 			Protocol.AppDataStringBufArray.Add(scanRow);
 			dtmfRow[0] = Protocol.sct_cmd_string_tab[6, 0];
@@ -800,7 +799,7 @@ namespace WelnoTix
 				index++;
 			}
 			hexText = stringBuilder.ToString();
-			zoneRow[2] = hexText.Remove(hexText.Length - 1);
+			zoneRow[2] = hexText.TrimEnd();
 			Protocol.AppDataByteBufArray.Add(zoneBytes.ToArray());
 			Protocol.AppDataStringBufArray.Add(zoneRow);
 			menuRow[0] = Protocol.sct_cmd_string_tab[9, 0];
