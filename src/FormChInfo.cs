@@ -1260,12 +1260,12 @@ namespace WelnoTix
         /// </summary>
         private void comboBox_CTCDCSEnc_Leave(object sender, EventArgs e)
         {
-            // The encoder version upper-cases the text before the list lookup, and it refreshes
-            // the reverse options afterwards.
+            // As in the decoder, the text is upper-cased after the list lookup; this version also
+            // refreshes the reverse options afterwards.
             string data = this.comboBox_CTCDCSEnc.Text;
-            data = data.ToUpper();
             //检测comboBox中是否有此choice项
             int itemCount = this.comboBox_CTCDCSEnc.Items.IndexOf(data);
+            data = data.ToUpper();
 
             //当comboBox里有输入item 
             if (-1 == itemCount)
