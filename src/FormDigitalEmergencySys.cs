@@ -209,7 +209,8 @@ namespace WelnoTix
                     // The combo lists only eligible channels after its two fixed entries, so its
                     // positions do not match channel indexes and the entry is found by alias.
                     // RevertCh 7 refers to ChList[5].
-                    this.comboBox_RevertCh.SelectedIndex = this.comboBox_RevertCh.Items.IndexOf(this.dataApp.ChList[data.RevertCh - 2].ChAlias);
+                    int revertIdx = this.comboBox_RevertCh.Items.IndexOf(this.dataApp.ChList[data.RevertCh - 2].ChAlias);
+                    this.comboBox_RevertCh.SelectedIndex = (revertIdx >= 0) ? revertIdx : 0;
                 }
                 else
                 {
