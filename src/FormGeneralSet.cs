@@ -100,9 +100,8 @@ namespace WelnoTix
             }
             else
             {
-                // Index 0 here is a ChList index used as a dictionary key, not the first entry in
-                // the combo.
-                comboBox_MainCH.Text = mainCHItems[0];
+                // Falls back to the first offered channel in the combo.
+                comboBox_MainCH.Text = (string)comboBox_MainCH.Items[0];
             }
             
             textBox_RadioName.Text = GennelSetData.RadioAlias;
@@ -185,7 +184,11 @@ namespace WelnoTix
         {
         
             GennelSetData.RadioAlias = textBox_RadioName.Text;
-            GennelSetData.RadioID = Convert.ToInt32(textBox_RadioID.Text);
+            int radioID;
+            if (int.TryParse(textBox_RadioID.Text, out radioID))
+            {
+                GennelSetData.RadioID = radioID;
+            }
             GennelSetData.ProgramPwd = textBox_PCProgramPwd.Text;
 
             GennelSetData.CallAlertToneDuration = Convert.ToInt32(numericUpDown_CallAlertToneDuration.Value);
