@@ -148,9 +148,9 @@ namespace WelnoTix
             var valProgress = 0;
             try
             {
-                while (protocol == null) { };
+                while (protocol == null) { Thread.MemoryBarrier(); };
 
-                while (protocol.flagTransmitting == false) { };
+                while (protocol.flagTransmitting == false) { Thread.MemoryBarrier(); };
                 while (protocol.flagTransmitting == true)
                 {
                     switch (protocol.dnLoad_state)
