@@ -117,7 +117,13 @@ namespace WelnoTix
                     {
                         //循环所有行 给此列数据加
                         //无符号整形加法超限后溢出会是负值 所以加前要先转成int类型做为中间量 
-                        int tempvalue = Convert.ToInt32(this.dataGridView_Other_DigRxEQ1.Rows[i].Cells[col].Value) + Convert.ToInt32(this.textbox_dgvEQ1_data.Text);
+                        int step;
+                        if (!int.TryParse(this.textbox_dgvEQ1_data.Text, out step))
+                        {
+                            MessageBox.Show("设置参数不规范！");
+                            return;
+                        }
+                        int tempvalue = Convert.ToInt32(this.dataGridView_Other_DigRxEQ1.Rows[i].Cells[col].Value) + step;
                         // Rows whose new value would reach or pass the column Maximum are left
                         // unchanged rather than clamped. The other rows still move, so the
                         // column's shape changes near the limit.
@@ -148,7 +154,13 @@ namespace WelnoTix
                     {
                         //循环所有行 给此列数据减
                         //无符号整形加法超限后溢出会是负值 所以加前要先转成int类型做为中间量 
-                        int tempvalue = Convert.ToInt32(this.dataGridView_Other_DigRxEQ1.Rows[i].Cells[col].Value) - Convert.ToInt32(this.textbox_dgvEQ1_data.Text);
+                        int step;
+                        if (!int.TryParse(this.textbox_dgvEQ1_data.Text, out step))
+                        {
+                            MessageBox.Show("设置参数不规范！");
+                            return;
+                        }
+                        int tempvalue = Convert.ToInt32(this.dataGridView_Other_DigRxEQ1.Rows[i].Cells[col].Value) - step;
                         // The lower limit is exclusive as well. A row that would land exactly on
                         // the Minimum is skipped.
                         if ((tempvalue > ((DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn)(this.dataGridView_Other_DigRxEQ1.Columns[col])).Minimum))
@@ -248,7 +260,13 @@ namespace WelnoTix
                     {
                         //循环所有行 给此列数据加
                         //无符号整形加法超限后溢出会是负值 所以加前要先转成int类型做为中间量 
-                        int tempvalue = Convert.ToInt32(this.dataGridView_Other_DigRxEQ2.Rows[i].Cells[col].Value) + Convert.ToInt32(this.textbox_dgvEQ2_data.Text);
+                        int step;
+                        if (!int.TryParse(this.textbox_dgvEQ2_data.Text, out step))
+                        {
+                            MessageBox.Show("设置参数不规范！");
+                            return;
+                        }
+                        int tempvalue = Convert.ToInt32(this.dataGridView_Other_DigRxEQ2.Rows[i].Cells[col].Value) + step;
                         // Rows that would reach Maximum are left unchanged.
                         if ((tempvalue < ((DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn)(this.dataGridView_Other_DigRxEQ2.Columns[col])).Maximum))
                         {
@@ -275,7 +293,13 @@ namespace WelnoTix
                     {
                         //循环所有行 给此列数据减
                         //无符号整形加法超限后溢出会是负值 所以加前要先转成int类型做为中间量 
-                        int tempvalue = Convert.ToInt32(this.dataGridView_Other_DigRxEQ2.Rows[i].Cells[col].Value) - Convert.ToInt32(this.textbox_dgvEQ2_data.Text);
+                        int step;
+                        if (!int.TryParse(this.textbox_dgvEQ2_data.Text, out step))
+                        {
+                            MessageBox.Show("设置参数不规范！");
+                            return;
+                        }
+                        int tempvalue = Convert.ToInt32(this.dataGridView_Other_DigRxEQ2.Rows[i].Cells[col].Value) - step;
                         // Rows that would reach Minimum are left unchanged.
                         if ((tempvalue > ((DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn)(this.dataGridView_Other_DigRxEQ2.Columns[col])).Minimum))
                         {
@@ -645,7 +669,13 @@ namespace WelnoTix
                     {
                         //循环所有行 给此列数据加
                         //无符号整形加法超限后溢出会是负值 所以加前要先转成int类型做为中间量 
-                        int tempvalue = Convert.ToInt32(this.dataGridView_ANA_Freq.Rows[i].Cells[col].Value) + Convert.ToInt32(this.textBox_dgvANAFreq_data.Text);
+                        int step;
+                        if (!int.TryParse(this.textBox_dgvANAFreq_data.Text, out step))
+                        {
+                            MessageBox.Show("设置参数不规范！");
+                            return;
+                        }
+                        int tempvalue = Convert.ToInt32(this.dataGridView_ANA_Freq.Rows[i].Cells[col].Value) + step;
                         // Rows that would reach or pass Maximum are skipped one by one, not
                         // clamped.
                         if ((tempvalue < ((DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn)(this.dataGridView_ANA_Freq.Columns[col])).Maximum))
@@ -673,7 +703,13 @@ namespace WelnoTix
                     {
                         //循环所有行 给此列数据减
                         //无符号整形加法超限后溢出会是负值 所以加前要先转成int类型做为中间量 
-                        int tempvalue = Convert.ToInt32(this.dataGridView_ANA_Freq.Rows[i].Cells[col].Value) - Convert.ToInt32(this.textBox_dgvANAFreq_data.Text);
+                        int step;
+                        if (!int.TryParse(this.textBox_dgvANAFreq_data.Text, out step))
+                        {
+                            MessageBox.Show("设置参数不规范！");
+                            return;
+                        }
+                        int tempvalue = Convert.ToInt32(this.dataGridView_ANA_Freq.Rows[i].Cells[col].Value) - step;
                         // A row that would reach or drop below Minimum keeps its old value.
                         if ((tempvalue > ((DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn)(this.dataGridView_ANA_Freq.Columns[col])).Minimum))
                         {
