@@ -23,9 +23,14 @@ namespace WelnoTix
                 for (x = 0; x < dataGridView_SQ.Rows.Count; x++)
                 {
                     int temp = Convert.ToInt32(dataGridView_SQ.Rows[x].Cells[y].Value);
-                    // Convert.ToInt32 throws on empty or non-numeric text, and nothing here
-                    // catches it.
-                    int tempSum = temp + Convert.ToInt32(textBox_dgvSQ_data.Text);
+                    // Empty or non-numeric step text is reported and no row is shifted.
+                    int step;
+                    if (!int.TryParse(textBox_dgvSQ_data.Text, out step))
+                    {
+                        MessageBox.Show("设置参数不规范！");
+                        return;
+                    }
+                    int tempSum = temp + step;
                     // Strict bound: a row whose result would reach or pass Maximum keeps its old
                     // value while the other rows still shift.
                     if (tempSum < ((DataGridViewNumericUpDownColumn)dataGridView_SQ.Columns[y]).Maximum)
@@ -46,7 +51,13 @@ namespace WelnoTix
                 for (x = 0; x < dataGridView_SQ.Rows.Count; x++)
                 {
                     int temp = Convert.ToInt32(dataGridView_SQ.Rows[x].Cells[y].Value);
-                    int tempSum = temp - Convert.ToInt32(textBox_dgvSQ_data.Text);
+                    int step;
+                    if (!int.TryParse(textBox_dgvSQ_data.Text, out step))
+                    {
+                        MessageBox.Show("设置参数不规范！");
+                        return;
+                    }
+                    int tempSum = temp - step;
                     // Strict bound: a result equal to Minimum is rejected as well, so each row
                     // stays above Minimum.
                     if (tempSum > ((DataGridViewNumericUpDownColumn)dataGridView_SQ.Columns[y]).Minimum)
@@ -118,7 +129,13 @@ namespace WelnoTix
                 for (x = 0; x < dataGridView_Vox.Rows.Count; x++)
                 {
                     int temp = Convert.ToInt32(dataGridView_Vox.Rows[x].Cells[y].Value);
-                    int tempSum = temp + Convert.ToInt32(textBox_dgvVOX_data.Text);
+                    int step;
+                    if (!int.TryParse(textBox_dgvVOX_data.Text, out step))
+                    {
+                        MessageBox.Show("设置参数不规范！");
+                        return;
+                    }
+                    int tempSum = temp + step;
                     // Same strict Maximum check as the SQ grid: a row that would reach the bound
                     // is left as it was.
                     if (tempSum < ((DataGridViewNumericUpDownColumn)dataGridView_Vox.Columns[y]).Maximum)
@@ -139,7 +156,13 @@ namespace WelnoTix
                 for (x = 0; x < dataGridView_Vox.Rows.Count; x++)
                 {
                     int temp = Convert.ToInt32(dataGridView_Vox.Rows[x].Cells[y].Value);
-                    int tempSum = temp - Convert.ToInt32(textBox_dgvVOX_data.Text);
+                    int step;
+                    if (!int.TryParse(textBox_dgvVOX_data.Text, out step))
+                    {
+                        MessageBox.Show("设置参数不规范！");
+                        return;
+                    }
+                    int tempSum = temp - step;
                     if (tempSum > ((DataGridViewNumericUpDownColumn)dataGridView_Vox.Columns[y]).Minimum)
                     {
                         dataGridView_Vox.Rows[x].Cells[y].Value = tempSum;
@@ -217,7 +240,7 @@ namespace WelnoTix
             foreach (var destProperty in destProperties)
             {
                 //相同属性名称 反射赋值
-                if (excudeFields.Any(x => x.ToUpper() == destProperty.Name)) continue;
+                if (excudeFields.Any(x => string.Equals(x, destProperty.Name, StringComparison.OrdinalIgnoreCase))) continue;
                 destProperty.SetValue(objectdest, sourceType.GetProperty(destProperty.Name).GetValue(objectsrc, null), null);
             }
         }
