@@ -222,9 +222,8 @@ namespace WelnoTix
             get { return radioAlias; }
             set
             {
-                // Unlike the other setters, this one raises no PropertyChanged, so bound controls
-                // do not refresh when the alias is set in code.
                 radioAlias = value;
+                NotifyPropertyChanged("RadioAlias");
             }
         }
         public string ProgramPwd
@@ -368,7 +367,7 @@ namespace WelnoTix
                 if(value > 1)
                     value = 0;
                 voiceAnnouncementType = value;
-                NotifyPropertyChanged("ChVoiceAnnouncementType");     
+                NotifyPropertyChanged("VoiceAnnouncementType");     
             }
         }
         public byte FunctionVoiceAnnouncement
@@ -421,7 +420,7 @@ namespace WelnoTix
             set
             {
                 diableAllTone = value;
-                NotifyPropertyChanged("DiableAllTone");
+                NotifyPropertyChanged("DisableAllTone");
             }
         }
         public byte ChFreeIndTone
