@@ -6,7 +6,7 @@ namespace WelnoTix
 {
     /// <summary>
     /// These are the chip tuning values. Each setter forces out-of-range input to 0 before storing
-    /// it. Every setter except the DTMF ones then raises PropertyChanged with its property name.
+    /// it. Every setter then raises PropertyChanged with its property name.
     /// </summary>
     public class BK4819InfoData : INotifyPropertyChanged
     {
@@ -255,6 +255,7 @@ namespace WelnoTix
                     value = 0;
                 }
                 dTMFGain_N = value;
+                NotifyPropertyChanged("DTMFGain_N");
             }
         }
 
@@ -268,6 +269,7 @@ namespace WelnoTix
                     value = 0;
                 }
                 dTMFGain_W = value;
+                NotifyPropertyChanged("DTMFGain_W");
             }
         }
     }
