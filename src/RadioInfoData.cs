@@ -1231,9 +1231,7 @@ namespace WelnoTix
                     value = 0;
                 }
                 this.anaMicGain2lv = value;
-                // The name passed here is not the property's name. A handler or binding that
-                // filters on "AnaMicGain2lv" will not match this notification.
-                NotifyPropertyChanged("MicGain2lv");
+                NotifyPropertyChanged("AnaMicGain2lv");
             }
         }
 
@@ -1248,9 +1246,7 @@ namespace WelnoTix
                     value = 0;
                 }
                 this.anaMicGain3lv = value;
-                // The name passed here is not the property's name, so a binding on "AnaMicGain3lv"
-                // is not matched by it.
-                NotifyPropertyChanged("MicGain3lv");
+                NotifyPropertyChanged("AnaMicGain3lv");
             }
         }
 
@@ -1266,9 +1262,7 @@ namespace WelnoTix
                     value = 0;
                 }
                 this.anaSpkGain = value;
-                // The name passed here is not the property's name, so a binding on "AnaSpkGain" is
-                // not matched by it.
-                NotifyPropertyChanged("SpkGain");
+                NotifyPropertyChanged("AnaSpkGain");
             }
         }
 
