@@ -86,7 +86,7 @@ namespace WelnoTix
                 // within the limit. The total never shrinks, so the result is a prefix. Example:
                 // limit 4 and "ab" followed by two 2-byte chars gives running totals 1, 2, 4, 6,
                 // so the first three chars are kept.
-                if (this.MaxByteLength >= GetByteLength(this.Text))
+                if (this.MaxByteLength == 0 || this.MaxByteLength >= GetByteLength(this.Text))
                 {
                     return this.Text;
                 }
@@ -177,7 +177,7 @@ namespace WelnoTix
             // Projected size is the current bytes minus the selection being replaced plus the
             // incoming bytes. Example: limit 144, text 140, selection 4, a 2-byte char gives 138,
             // so it is allowed. True means the edit would overflow.
-            return ((this.MaxByteLength < (thisCount - selCount + sendCount)));
+            return (this.MaxByteLength > 0 && (this.MaxByteLength < (thisCount - selCount + sendCount)));
         }
 
         /// <summary>
