@@ -43,6 +43,23 @@ namespace WelnoTix.Tests
                 });
                 Click(form, "总体设置ToolStripMenuItem_Click");
                 Assert.Equal("Test1", general.RadioAlias);
+
+                // With the main channel, channel 1, unused the dialog offers the first used
+                // channel, and an emptied radio ID keeps the stored one.
+                general.MainCH = 0;
+                Get<DataApplicationInfo>(form, "dataApp").ChList[0].ChType = 3;
+                int radioId = general.RadioID;
+                string mainChannel = null;
+                Answer(f =>
+                {
+                    mainChannel = Get<ComboBox>(f, "comboBox_MainCH").Text;
+                    Get<TextBox>(f, "textBox_RadioID").Text = "";
+                    Click(f, "button_OK_Click");
+                });
+                Click(form, "总体设置ToolStripMenuItem_Click");
+                Assert.Equal("Channel2", mainChannel);
+                Assert.Equal(1, general.MainCH);
+                Assert.Equal(radioId, general.RadioID);
             }
         }
 

@@ -68,6 +68,14 @@ namespace WelnoTix.Tests
                 grid.Rows[7].Cells[1].Value = 3446;
                 Click(form, "button_dgvANAFreq_Average_Click");
                 Assert.Equal(new[] { 3376, 3386, 3396, 3406, 3416, 3426, 3436, 3276 }, high.Take(8));
+
+                // An emptied step is refused with a message and moves no row.
+                var shown = new List<string>();
+                Get<TextBox>(form, "textBox_dgvANAFreq_data").Text = "";
+                Answer(Message(shown));
+                Click(form, "button_dgvANAFreq_Add_Click");
+                Assert.Equal(new[] { "设置参数不规范！" }, shown);
+                Assert.Equal(3376, high[0]);
             }
         }
 

@@ -97,6 +97,18 @@ namespace WelnoTix.Tests
                 Assert.Equal("Channel2", name);
                 Assert.Equal(new[] { LanguageInfo.MARKEDWORDS_TABLE[9] }, shown);
                 Assert.Equal("Channel2", data.ChList[1].ChAlias);
+
+                // In English the encoder takes its listed "None" back.
+                Click(form, "英文EnglishToolStripMenuItem_Click");
+                Answer(f =>
+                {
+                    Get<ComboBox>(f, "comboBox_CTCDCSEnc").Text = "None";
+                    Click(f, "comboBox_CTCDCSEnc_Leave");
+                    Click(f, "button_OK_Click");
+                });
+                Click(form, "dataGridView_CH_CellClick", new DataGridViewCellEventArgs(10, 1));
+                Click(form, "中文ToolStripMenuItem_Click");
+                Assert.Equal("None", data.ChList[1].TxSubaudioCode);
             }
         }
 

@@ -129,6 +129,25 @@ namespace WelnoTix.Tests
         }
 
         [Fact]
+        public void AnEmptyRadioReadIsWrittenBackSavedAndOpened()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "data-" + Guid.NewGuid().ToString("N") + ".dat");
+            using (var form = new Form1())
+            {
+                form.Show();
+                // The radio's memory is empty: no contacts, receive groups or scan lists.
+                Transfer(form, "button2_Click");
+                Assert.Empty(Get<DataApplicationInfo>(form, "dataApp").ContactsList);
+                Transfer(form, "tsBtn_Write_Click");
+                Answer(FileName(path), Message(shown));
+                Click(form, "MenuItem_FSaveAs_Click");
+                Answer(FileName(path), Message(shown));
+                Click(form, "MenuItem_FOpen_Click");
+                Assert.Equal(new[] { "操作成功！", "操作成功！", "操作成功！", "操作成功！" }, shown);
+            }
+        }
+
+        [Fact]
         public void ARadioOfAnotherModelAsksBeforeTheRead()
         {
             Environment.SetEnvironmentVariable("WELNOTIX_RADIO_MODEL", "M31");
