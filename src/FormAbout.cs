@@ -9,7 +9,7 @@ namespace WelnoTix
     {
         /// <summary>
         /// The program's version, at most 8 ASCII characters. It is written into the data
-        /// (Form1.cs, Form1.2.cs), and OpenDataProcess reads it back as the form "R0.00.55".
+        /// (Form1.cs, Form1.SaveData.cs), and OpenDataProcess reads it back as the form "R0.00.55".
         /// </summary>
         public static string CPSVer = "R0.00.55";
 
