@@ -252,10 +252,8 @@ namespace WelnoTix
 		/// </summary>
 		private decimal ByteToFreq(byte[] freq)
 		{
-			int num = 0;
-			num = (int)freq[3] << 24 | (int)freq[2] << 16 | (int)freq[1] << 8 | (int)freq[0];
-			decimal num2 = new decimal(num);
-			return num2 / 1000000m;
+			int num = freq[3] << 24 | freq[2] << 16 | freq[1] << 8 | freq[0];
+			return new decimal(num) / 1000000m;
 		}
 
 		/// <summary>
@@ -268,8 +266,7 @@ namespace WelnoTix
 			for (int i = 0; i < data.ScanList.Count; i++)
 			{
 				int priorityCh = data.ScanList[i].PriorityCh1;
-				int num = priorityCh;
-				if (num > 2)
+				if (priorityCh > 2)
 				{
 					priorityCh = data.ScanList[i].PriorityCh1 - 2;
 					if (priorityCh < data.ChList.Length)
@@ -287,8 +284,7 @@ namespace WelnoTix
 					}
 				}
 				priorityCh = data.ScanList[i].PriorityCh2;
-				num = priorityCh;
-				if (num > 2)
+				if (priorityCh > 2)
 				{
 					priorityCh = data.ScanList[i].PriorityCh2 - 2;
 					if (priorityCh < data.ChList.Length)
@@ -304,8 +300,7 @@ namespace WelnoTix
 					}
 				}
 				int txDesignatedChannel = data.ScanList[i].TxDesignatedChannel;
-				num = txDesignatedChannel;
-				if (num > 2)
+				if (txDesignatedChannel > 2)
 				{
 					txDesignatedChannel = data.ScanList[i].TxDesignatedChannel - 2;
 					if (txDesignatedChannel < data.ChList.Length)
@@ -325,8 +320,7 @@ namespace WelnoTix
 
 		private void tsBtn_Write_Click(object sender, EventArgs e)
 		{
-			bool flag = GeneralFunction.SearchPort();
-			if (flag)
+			if (GeneralFunction.SearchPort())
 			{
 				Protocol.SpecialWRFlg = 0;
 				Protocol.WreadOrReadFlg = 0;
@@ -417,8 +411,7 @@ namespace WelnoTix
 		{
 			// Only clicks in column 10 of data rows open the channel dialog; the header row has
 			// index -1.
-			bool flag = e.ColumnIndex == 10 && e.RowIndex >= 0;
-			if (flag)
+			if (e.ColumnIndex == 10 && e.RowIndex >= 0)
 			{
 				CHOptionInfoData.CurrentIdx = e.RowIndex;
 				this.current_dgvCh_Row = e.RowIndex;
@@ -450,8 +443,7 @@ namespace WelnoTix
 		{
 			for (int i = 0; i < this.dataApp.ZoneList.Count; i++)
 			{
-				bool flag = i != Form1.Current_ZoneIdx && newname == this.dataApp.ZoneList[i].ZoneAlias;
-				if (flag)
+				if (i != Form1.Current_ZoneIdx && newname == this.dataApp.ZoneList[i].ZoneAlias)
 				{
 					return true;
 				}
@@ -482,8 +474,7 @@ namespace WelnoTix
 			int i;
 			for (i = 0; i < this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length; i++)
 			{
-				bool flag = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] != 65535 && this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i]].ChType == 3;
-				if (flag)
+				if (this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] != 65535 && this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i]].ChType == 3)
 				{
 					this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] = 65535;
 				}
@@ -496,8 +487,7 @@ namespace WelnoTix
 			for (i = 0; i < this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length; i++)
 			{
 				this.dataGridView_Zone_ChMember.Rows[i].Cells[0].Value = i + 1;
-				bool flag2 = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] != 65535 && this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i]].ChType != 3;
-				if (flag2)
+				if (this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] != 65535 && this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i]].ChType != 3)
 				{
 					try
 					{
@@ -523,14 +513,12 @@ namespace WelnoTix
 		{
 			for (int i = 0; i < this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length; i++)
 			{
-				bool flag = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] != 65535 && this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i]].ChType == 3;
-				if (flag)
+				if (this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] != 65535 && this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i]].ChType == 3)
 				{
 					this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] = 65535;
 					for (int j = i; j < this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length; j++)
 					{
-						bool flag2 = j == this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length - 1;
-						if (flag2)
+						if (j == this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length - 1)
 						{
 							this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[j] = 65535;
 						}
@@ -547,8 +535,7 @@ namespace WelnoTix
 			for (int k = 0; k < this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length; k++)
 			{
 				this.dataGridView_Zone_ChMember.Rows[k].Cells[0].Value = k + 1;
-				bool flag3 = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[k] != 65535 && this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[k]].ChType != 3;
-				if (flag3)
+				if (this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[k] != 65535 && this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[k]].ChType != 3)
 				{
 					try
 					{
@@ -573,18 +560,14 @@ namespace WelnoTix
 		/// </summary>
 		private void dataGridView_Zone_ChMember_CellEndEdit(object sender, DataGridViewCellEventArgs e)
 		{
-			int columnIndex = e.ColumnIndex;
-			int num = columnIndex;
-			if (num == 1)
+			if (e.ColumnIndex == 1)
 			{
 				try
 				{
 					// An empty cell never clears the slot; it only redisplays what is stored.
-					bool flag = this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value == null || this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() == "";
-					if (flag)
+					if (this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value == null || this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() == "")
 					{
-						bool flag2 = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] == 65535;
-						if (flag2)
+						if (this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] == 65535)
 						{
 							this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "";
 						}
@@ -595,10 +578,7 @@ namespace WelnoTix
 					}
 					else
 					{
-						bool flag3 = true;
-						columnIndex = Convert.ToInt32(this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-						num = columnIndex;
-						flag3 = num <= Form1.MAX_CHANNEL_LIST_CNT;
+						bool flag3 = Convert.ToInt32(this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value) <= Form1.MAX_CHANNEL_LIST_CNT;
 						if (flag3)
 						{
 							flag3 = !this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Contains(Convert.ToInt32(this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value) - 1);
@@ -610,8 +590,7 @@ namespace WelnoTix
 							}
 							else
 							{
-								bool flag4 = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] != 65535;
-								if (flag4)
+								if (this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] != 65535)
 								{
 									this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] + 1;
 								}
@@ -623,8 +602,7 @@ namespace WelnoTix
 						}
 						else
 						{
-							bool flag5 = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] != 65535;
-							if (flag5)
+							if (this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] != 65535)
 							{
 								this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] + 1;
 							}
@@ -637,8 +615,7 @@ namespace WelnoTix
 				}
 				catch (Exception)
 				{
-					bool flag6 = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] != 65535;
-					if (flag6)
+					if (this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] != 65535)
 					{
 						this.dataGridView_Zone_ChMember.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[e.RowIndex] + 1;
 					}
@@ -652,8 +629,7 @@ namespace WelnoTix
 
 		private void dataGridView_Zone_ChMember_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
 		{
-			bool flag = this.dataGridView_Zone_ChMember.CurrentCellAddress.X == 1;
-			if (flag)
+			if (this.dataGridView_Zone_ChMember.CurrentCellAddress.X == 1)
 			{
 				// The grid reuses its editing control between cells, so the handler is removed
 				// before it is added to keep it from being attached twice.
@@ -667,8 +643,7 @@ namespace WelnoTix
 		/// </summary>
 		private void Cells_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			bool flag = (e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '\b';
-			if (flag)
+			if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '\b')
 			{
 				e.Handled = false;
 			}
@@ -680,10 +655,9 @@ namespace WelnoTix
 
 		private void tsBtn_New_Click(object sender, EventArgs e)
 		{
-			bool flag = MessageBox.Show(this, LanguageInfo.MARKEDWORDS_TABLE[11], LanguageInfo.MARKEDWORDS_TABLE[12], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes;
 			// After the user confirms, all data is replaced with defaults and the controls and
 			// channel grid are rebuilt from it.
-			if (flag)
+			if (MessageBox.Show(this, LanguageInfo.MARKEDWORDS_TABLE[11], LanguageInfo.MARKEDWORDS_TABLE[12], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 			{
 				this.dataApp = new DataApplicationInfo();
 				this.FormControlInit();
@@ -694,8 +668,7 @@ namespace WelnoTix
 
 		private void MenuItem_FNew_Click(object sender, EventArgs e)
 		{
-			bool flag = MessageBox.Show(this, LanguageInfo.MARKEDWORDS_TABLE[11], LanguageInfo.MARKEDWORDS_TABLE[12], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes;
-			if (flag)
+			if (MessageBox.Show(this, LanguageInfo.MARKEDWORDS_TABLE[11], LanguageInfo.MARKEDWORDS_TABLE[12], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 			{
 				this.dataApp = new DataApplicationInfo();
 				this.FormControlInit();
@@ -764,13 +737,11 @@ namespace WelnoTix
 		public static int BCD2Decimal(int bcd)
 		{
 			int num = 0;
-			bool flag = false;
 			int i = 1;
 			int j = 1;
 			while (bcd > 0)
 			{
-				flag = j >= 2;
-				if (flag)
+				if (j >= 2)
 				{
 					i *= 10;
 				}
@@ -794,8 +765,7 @@ namespace WelnoTix
 
 		private void button1_Click(object sender, EventArgs e)
 		{
-			bool flag = GeneralFunction.SearchPort();
-			if (flag)
+			if (GeneralFunction.SearchPort())
 			{
 				this.WriteDataProcess();
 				Protocol.SpecialWRFlg = 0;
@@ -833,8 +803,7 @@ namespace WelnoTix
 
 		private void 中文ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			bool flag = Form1.LanguageFlg != 0;
-			if (flag)
+			if (Form1.LanguageFlg != 0)
 			{
 				Form1.LanguageFlg = 0;
 				this.ChangeFormLanguage();
@@ -846,8 +815,7 @@ namespace WelnoTix
 
 		private void 英文EnglishToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			bool flag = Form1.LanguageFlg != 1;
-			if (flag)
+			if (Form1.LanguageFlg != 1)
 			{
 				Form1.LanguageFlg = 1;
 				this.ChangeFormLanguage();
@@ -859,8 +827,7 @@ namespace WelnoTix
 		{
 			string filePath = "";
 			// LanguageFlg 0 is Chinese and selects the Chinese help file.
-			bool flag = Form1.LanguageFlg == 0;
-			if (flag)
+			if (Form1.LanguageFlg == 0)
 			{
 				filePath = Application.StartupPath + "/" + Form1.HelpFilePathch;
 			}
@@ -873,8 +840,7 @@ namespace WelnoTix
 
 		private void button2_Click(object sender, EventArgs e)
 		{
-			bool flag = GeneralFunction.SearchPort();
-			if (flag)
+			if (GeneralFunction.SearchPort())
 			{
 				Protocol.SpecialWRFlg = 0;
 				// WreadOrReadFlg 1 selects a read in the progress dialog, while 0 in the write
@@ -882,8 +848,7 @@ namespace WelnoTix
 				Protocol.WreadOrReadFlg = 1;
 				FormProgressBar formProgressBar = new FormProgressBar(this.dataApp);
 				formProgressBar.ShowDialog();
-				bool flag2 = FormProgressBar.Result == PROGRAM_RESULT.SUCCESS;
-				if (flag2)
+				if (FormProgressBar.Result == PROGRAM_RESULT.SUCCESS)
 				{
 					// Result is static, so it is reset here; a later dialog that never sets it
 					// then cannot be taken for a successful read.
@@ -902,9 +867,8 @@ namespace WelnoTix
 
 		private void button3_Click(object sender, EventArgs e)
 		{
-			bool flag = USB.DFUTYPE == 0;
 			Guid guid;
-			if (flag)
+			if (USB.DFUTYPE == 0)
 			{
 				guid = new Guid("36fc9e60-c465-11cf-8056-444553540000");
 			}
@@ -931,8 +895,7 @@ namespace WelnoTix
 		private void Form1_KeyDown(object sender, KeyEventArgs e)
 		{
 			// Alt+B toggles whether the base version and CID fields are shown.
-			bool flag = e.Alt && e.KeyCode == Keys.B;
-			if (flag)
+			if (e.Alt && e.KeyCode == Keys.B)
 			{
 				this.label1.Visible = !this.label1.Visible;
 				this.textBox_BaseVersion.Visible = !this.textBox_BaseVersion.Visible;
@@ -955,8 +918,7 @@ namespace WelnoTix
 		{
 			// Item 0 of the scan-list column is the "none" entry, and the grid is refreshed so
 			// existing cells show the new wording.
-			bool flag = Form1.LanguageFlg == 0;
-			if (flag)
+			if (Form1.LanguageFlg == 0)
 			{
 				this.Column_CH_ScanList.Items[0] = "无";
 			}
@@ -978,8 +940,7 @@ namespace WelnoTix
 			foreach (object obj in Controls)
 			{
 				Control control = (Control)obj;
-				bool flag = control is MenuStrip;
-				if (flag)
+				if (control is MenuStrip)
 				{
 					foreach (object obj2 in ((MenuStrip)control).Items)
 					{
@@ -994,8 +955,7 @@ namespace WelnoTix
 				}
 				else
 				{
-					bool flag2 = control is ToolStrip;
-					if (flag2)
+					if (control is ToolStrip)
 					{
 						foreach (object obj4 in ((ToolStrip)control).Items)
 						{
@@ -1005,8 +965,7 @@ namespace WelnoTix
 					}
 					else
 					{
-						bool flag3 = control is DataGridView;
-						if (flag3)
+						if (control is DataGridView)
 						{
 							foreach (object obj5 in ((DataGridView)control).Columns)
 							{
@@ -1016,22 +975,19 @@ namespace WelnoTix
 						}
 						else
 						{
-							bool flag4 = control is SplitContainer;
-							if (flag4)
+							if (control is SplitContainer)
 							{
 								this.ForeachControlsResource(control.Controls, crm);
 							}
 							else
 							{
-								bool flag5 = control is Panel;
-								if (flag5)
+								if (control is Panel)
 								{
 									this.ForeachControlsResource(control.Controls, crm);
 								}
 								else
 								{
-									bool flag6 = control is ToolStripContainer;
-									if (flag6)
+									if (control is ToolStripContainer)
 									{
 										this.ForeachControlsResource(control.Controls, crm);
 									}
@@ -1049,8 +1005,7 @@ namespace WelnoTix
 
 		private void ChangeFormLanguage()
 		{
-			bool flag = Form1.LanguageFlg == 0;
-			if (flag)
+			if (Form1.LanguageFlg == 0)
 			{
 				LanguageInfo.MARKEDWORDS_TABLE = LanguageInfo.CH_MARKEDWORDS_TABLE;
 				// CurrentUICulture is set before the resource manager applies resources, since
@@ -1072,8 +1027,7 @@ namespace WelnoTix
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
