@@ -570,11 +570,11 @@ namespace WelnoTix
                                         // The length is a byte count of UTF-16 text, so 288 bytes
                                         // is at most 144 characters.
                                         tmpMessageInfoData.MessageInfo = Encoding.Unicode.GetString(arraystr, (int)(DATAHEADOFFSET + tmpOffset), (int)(tmpMessageInfoData.MessageLen));//Message
-                                        tmpOffset += 288;
-                                        tmpOffset += 30;
                                         tmpDataApplicationInfo.MessageInfoList.Add(tmpMessageInfoData);
 
                                     }
+                                    tmpOffset += 288;
+                                    tmpOffset += 30;
                                 }
                                 break;
                             }

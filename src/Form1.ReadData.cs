@@ -518,10 +518,10 @@ namespace WelnoTix
                                         MsgdataApp.MessageLen = 0;
                                     }
                                     MsgdataApp.MessageInfo = System.Text.Encoding.Unicode.GetString(memByte, DATAHEADOFFSET + ScanListCnt, MsgdataApp.MessageLen);
-                                    ScanListCnt += 288;
-                                    ScanListCnt += 30;
                                     dataApp.MessageInfoList.Add(MsgdataApp);
                                 }
+                                ScanListCnt += 288;
+                                ScanListCnt += 30;
                             }
                             break;
                         case "ZONELISTINFO":

@@ -53,6 +53,7 @@ namespace WelnoTix.Tests
                 data.RxGroupList[0].RxGroupAlias = "Team A";
                 data.ScanList[0].ChInfo.Add(2);
                 data.ScanList[0].PriorityCh1 = 4;
+                data.MessageInfoList.Insert(0, new MessageInfoData());
                 var zoneName = Get<TextBox>(form, "textBox_ZoneName");
                 zoneName.Text = "Home";
                 Click(form, "textBox_ZoneName_Leave");
@@ -78,6 +79,7 @@ namespace WelnoTix.Tests
                 Assert.Equal("Team A", data.RxGroupList[0].RxGroupAlias);
                 Assert.Equal(new[] { 2 }, data.ScanList[0].ChInfo);
                 Assert.Equal(4, data.ScanList[0].PriorityCh1);
+                Assert.Equal(new[] { "Hello" }, data.MessageInfoList.ConvertAll(m => m.MessageInfo));
                 Assert.Equal("Home", zoneName.Text);
                 Assert.Equal("Repeater", Get<DataGridView>(form, "dataGridView_CH").Rows[2].Cells[1].Value);
             }

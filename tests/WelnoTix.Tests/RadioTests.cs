@@ -72,6 +72,8 @@ namespace WelnoTix.Tests
                 data.GeneralSetInfo.RadioAlias = "Tower7";
                 data.GeneralSetInfo.MenuItem_MenuHangTime = 0;
                 data.ContactsList[0].Id = 1234;
+                // An empty message slot before a message.
+                data.MessageInfoList.Insert(0, new MessageInfoData());
                 Transfer(form, "tsBtn_Write_Click");
                 var written = Protocol.AppDataByteBufArray.ToList();
                 Answer(Press(DialogResult.Yes));
@@ -93,6 +95,7 @@ namespace WelnoTix.Tests
                 Assert.Equal("Tower7", data.GeneralSetInfo.RadioAlias);
                 Assert.Equal(0, data.GeneralSetInfo.MenuItem_MenuHangTime);
                 Assert.Equal(1234, data.ContactsList[0].Id);
+                Assert.Equal(new[] { "Hello" }, data.MessageInfoList.Select(m => m.MessageInfo));
                 Assert.Equal("WT0000000001", data.RadioInfo.SerialNumber);
             }
         }
